@@ -1,0 +1,1200 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Media;
+using System.Security;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using System.Management;
+using System.Threading.Tasks;
+using System.Security.Principal;
+using System.Text.RegularExpressions;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+
+namespace showmysoft
+{
+    public partial class UpdateChecker : Form
+    {
+        /// <summary>
+        /// This holds the result of the last remote scan. It is null until GetDetails has run, and
+        /// both remote exports read it.
+        /// </summary>
+        List<Product> ProductForUpdate;
+        private delegate void SetDGVValueDelegate(List<Product> AllProducts, int endCount, int count);       
+        private string errorMessage =string.Empty;
+        /// <summary>
+        /// These counters are static, so every instance of the form shares them. button2_Click sets
+        /// them back to zero.
+        /// </summary>
+        static int startCount;
+        static int endCount;
+        static int count;
+        /// <summary>
+        /// This holds the address last built by the range loop and is used in error texts.
+        /// </summary>
+        String ss = "";
+
+
+        delegate void SetVisibility(Exception ex);
+
+        public UpdateChecker()
+        {
+            InitializeComponent();
+            dvExtApplication.Visible = false;
+            btnExport.Visible = false;
+            button1.Visible = false;
+            btnremotegrid.Visible = false;
+            btnrempdf.Visible = false;
+            btnremcsv.Visible = false;
+            lblcount.Visible = false;
+            progressBar1.Visible = false;
+            bxsysteminfo.Visible = false;
+            lblmanufacturar.Visible = false;
+            lblserial.Visible = false;
+            lblserialnumber.Visible = false;
+            lblSystemType.Visible = false;
+            progressBar2.Visible = false;
+            
+        }
+        
+        private void tabPage1_Click(object sender, EventArgs e)
+        {
+            // SelectedIndex follows the order in which the designer adds the pages, not their
+            // names. 0 is Local (tabPage2), 1 is Network (tabPage1), 2 is Help, and 3 is About
+            // (tabPage3). The handler is attached to tabControl1.Click, so it runs on clicks on
+            // the tab headers.
+            switch(tabControl1.SelectedIndex)
+            {
+                
+                case 0:
+                    //byDefft we call the local get available method
+                    this.dvExtApplication.AutoGenerateColumns = false;
+                    // Rebinding rereads the registry on every click on the Local tab header.
+                    this.dvExtApplication.DataSource = CheckExistingAvailble();
+                    break;
+                case 1:
+                    this.btnstartip.Focus();
+                    break;
+                case 3:
+                    // The About labels are filled only when that tab's header is clicked.
+                    this.lblproduct.Text = "ShowMySoft";
+                    this.lblversion.Text = "2.0";
+                    this.lblcompany.Text = "Jaltelin.example";
+                    break;                 
+                    
+            }
+
+        }
+
+        private List<Product> CheckExistingAvailble()
+        {
+            Dictionary<string, string> d1 = new Dictionary<string, string>();
+            string registry_key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products";
+            // This key is opened without the null test used for the two Uninstall keys below, so
+            // the method assumes it exists.
+            string[] keyNames1 = Registry.LocalMachine.OpenSubKey(registry_key).GetSubKeyNames();
+            foreach (string test in keyNames1)
+            {
+                object o = Registry.LocalMachine.OpenSubKey(registry_key + "\\" + test + "\\InstallProperties").GetValue("DisplayName");
+                object v = Registry.LocalMachine.OpenSubKey(registry_key + "\\" + test + "\\InstallProperties\\").GetValue("DisplayVersion");
+                if(o !=null)
+                {
+                    // First source wins for duplicate display names. Entries under the Installer
+                    // UserData key take precedence over Wow6432Node, and Wow6432Node takes
+                    // precedence over the native Uninstall key, and the version kept is the one
+                    // from that first source.
+                    if (!d1.ContainsKey(o.ToString()))
+                    {
+                        // Convert.ToString maps a missing DisplayVersion to an empty string. That
+                        // is why the PDF exports can call ToString on pro_version.
+                        d1.Add(o.ToString(), Convert.ToString(v));
+                    }
+                    
+                }
+            }
+            string registry_key1 = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
+            // Wow6432Node exists only on 64-bit Windows. The null test lets this step be skipped
+            // on 32-bit systems.
+            if (Registry.LocalMachine.OpenSubKey(registry_key1) != null)
+            {
+                string[] keyNames2 = Registry.LocalMachine.OpenSubKey(registry_key1).GetSubKeyNames();
+                foreach (string test in keyNames2)
+                {
+                    object o = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayName");
+                    object v = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayVersion");
+                    if (o != null)
+                    {
+                        if (!d1.ContainsKey(o.ToString()))
+                        {
+                            d1.Add(o.ToString(), Convert.ToString(v));
+                        }
+                    }
+                }
+            }
+
+            string registry_key2 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+            if (Registry.LocalMachine.OpenSubKey(registry_key2) != null)
+            {
+                string[] keyNames = Registry.LocalMachine.OpenSubKey(registry_key2).GetSubKeyNames();
+                foreach (string subKey in keyNames)
+                {
+                    object displayName = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayName");
+                    object displayVersion = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayVersion");
+                    
+                    if (displayName != null)
+                    {
+                        if (!d1.ContainsKey(displayName.ToString()))
+                        {
+                            d1.Add(displayName.ToString(), Convert.ToString(displayVersion));
+                        }
+                    }
+                }
+            }
+           
+            List<Product> ProductList = new List<Product>();
+            int ID = 1;
+            // IDs start at 1 and are regenerated on each call, so they number rows within one list
+            // only.
+            foreach(KeyValuePair<string,string> vpair in d1)
+            {
+                    ProductList.Add(new Product { ID = ID, pro_name = vpair.Key, pro_version = vpair.Value });
+                    ID++;
+
+            }
+            return ProductList;
+        }
+
+      
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gvApllication_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+
+        }
+
+        private void ExportToExcel_Click(object sender, EventArgs e)
+        {
+            
+                // Every export rereads the registry instead of using the grid, so the file shows
+                // the state at the moment of the click.
+                List<Product> getallversion = CheckExistingAvailble();
+
+                List<String> export = new List<string>();
+                string[] tmpaString = new string[3];
+                tmpaString[0] ="ID";
+                tmpaString [1]= "Name";
+                tmpaString[2] = "Version";
+                string tmpstring = string.Join(",", tmpaString);
+                export.Add(tmpstring);
+                foreach (Product p in getallversion)
+                {
+                    var str = p.ID + "," + p.pro_name + "," + p.pro_version;
+                    export.Add(str);
+                }
+
+                string dir = Directory.GetCurrentDirectory();
+                // The file goes to the current working directory and replaces any earlier copy.
+                // btnremcsv_Click writes the same name, so whichever runs last wins.
+                File.WriteAllLines(dir + @"\excel.csv", export);
+                System.Diagnostics.Process.Start(@"excel.csv", dir + @"\excel.csv");
+        }
+
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            List<Product> getallversion = CheckExistingAvailble();
+
+            List<String> export = new List<string>();
+            string[] tmpaString = new string[3];
+            tmpaString[0] = "ID";
+            tmpaString[1] = "Name";
+            tmpaString[2] = "Version";
+            string tmpstring = string.Join(",", tmpaString);
+            export.Add(tmpstring);
+            foreach (Product p in getallversion)
+            {
+                var str = p.ID + "," + p.pro_name + "," + p.pro_version;
+                export.Add(str);
+            }
+
+            string dir = Directory.GetCurrentDirectory();
+            File.WriteAllLines(dir + @"\Installedexcel.csv", export);
+            System.Diagnostics.Process.Start(@"Installedexcel.csv", dir + @"\Installedexcel.csv");
+        }
+
+        private void btnPdf_Click(object sender, EventArgs e)
+        {
+           
+                List<Product> getallversion = CheckExistingAvailble();
+                Document doc = new Document(PageSize.A4, 15, 15, 30, 30);
+                string dir = Directory.GetCurrentDirectory();
+                // FileMode.Create truncates an existing Available.pdf, which btnrempdf_Click also
+                // writes. doc.Close() also closes this FileStream, and the file stays locked until
+                // then.
+                PdfWriter.GetInstance(doc, new FileStream(dir + @"\Available.pdf", FileMode.Create));
+                doc.Open();
+                iTextSharp.text.Font f_times = iTextSharp.text.FontFactory.GetFont("Helvetica", 12);
+                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Helvetica", 16, BaseColor.LIGHT_GRAY);
+                PdfPTable table = new PdfPTable(2);
+                table.WidthPercentage = 100;
+                PdfPCell cell = new PdfPCell(new Phrase("Products"));
+                cell.Colspan = 2;
+                // Cells fill the table left to right, two per row, so a name and its version must
+                // always be added together.
+                table.AddCell(new Phrase("Name", f));
+                table.AddCell(new Phrase("Version", f));
+                foreach (Product p in getallversion)
+                {
+                    table.AddCell(new Phrase(p.pro_name.ToString(), f_times));
+                    table.AddCell(new Phrase(p.pro_version.ToString(), f_times));
+                }
+                doc.Add(table);
+                doc.Close();
+                System.Diagnostics.Process.Start(@"Available.pdf", dir + @"\Available.pdf");
+
+            
+        }
+       
+
+        /// <summary>
+        /// This method is to print the List of Applications which are installed in the system 
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void button1_Click(object sender, EventArgs e)
+        {
+           
+                List<Product> getallversion = CheckExistingAvailble();
+                Document doc = new Document(PageSize.A4, 20, 20, 30, 30);
+                string dir = Directory.GetCurrentDirectory();
+                PdfWriter.GetInstance(doc, new FileStream(dir + @"\Showmysoft.pdf", FileMode.Create));
+                doc.Open();
+                iTextSharp.text.Font f_times = iTextSharp.text.FontFactory.GetFont("Times", 12);
+                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Times", 16, BaseColor.LIGHT_GRAY);
+                iTextSharp.text.Font t = iTextSharp.text.FontFactory.GetFont("Times-Bold", 12, BaseColor.RED);
+                // The header copies whatever the labels hold. Before View is pressed these are the
+                // designer texts, such as "Model".
+                doc.Add(new Phrase(Environment.NewLine));
+                doc.Add(new Phrase(lblmanufacturar.Text, f));
+                doc.Add(new Phrase(Environment.NewLine));
+                doc.Add(new Phrase(lblserial.Text, f));
+                doc.Add(new Phrase(Environment.NewLine));
+                doc.Add(new Phrase(lblserialnumber.Text, f));
+                doc.Add(new Phrase(Environment.NewLine));
+                doc.Add(new Phrase(lblprocessor.Text, f));
+                doc.Add(new Phrase(Environment.NewLine));
+                doc.Add(new Phrase(lblSystemType.Text, f));
+                doc.Add(new Phrase(Environment.NewLine));
+                PdfPTable table = new PdfPTable(2);
+                table.WidthPercentage = 100;
+                PdfPCell cell = new PdfPCell(new Phrase("Products"));
+                cell.Colspan = 2;
+
+                table.AddCell(new Phrase("Name", t));
+                table.AddCell(new Phrase("Version", t));
+
+                foreach (Product p in getallversion)
+                {
+                    table.AddCell(new Phrase(p.pro_name.ToString(), f_times));
+                    table.AddCell(new Phrase(p.pro_version.ToString(), f_times));
+
+                }
+                /*Adding to PDF*/
+                doc.Add(table);
+                doc.Close();
+                System.Diagnostics.Process.Start(@"Showmysoft.pdf", dir + @"\Showmysoft.pdf");
+           
+        }
+
+
+        private void btnCheck_Click(object sender, EventArgs e)
+        {
+            this.btnCheck.Visible = false;
+            progressBar2.Visible = true;
+            // WMI queries run on the UI thread, so the form does not respond until all three
+            // return.
+            Progress1(1,0,2);
+            ManagementObjectSearcher ob = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem");
+            try   //Display manufacturer, model, serialnumber, processor details in the form
+            {
+                // If several instances come back, the last one's values stay in the labels.
+                foreach (ManagementObject FoundComputer in ob.Get())
+                {
+                    if (FoundComputer["model"] != null)
+                    {
+                       
+                        lblserial.Text = "System Model:" + FoundComputer["model"].ToString();
+                    }
+                    if (FoundComputer["Manufacturer"] != null)
+                    {
+                        lblmanufacturar.Text = "System Manufacturer:" + FoundComputer["Manufacturer"].ToString();
+                    }
+                    if (FoundComputer["SystemType"] != null)
+                    {
+                        
+                        lblSystemType.Text = "SystemType:" + FoundComputer["SystemType"].ToString();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                lblmanufacturar.Text = "None";
+                lblserial.Text = "None";
+            }
+
+            ManagementObjectSearcher ob3 = new ManagementObjectSearcher("SELECT * FROM Win32_Bios");
+            try
+            {
+                foreach (ManagementObject FoundComputer in ob3.Get())
+                {
+                    if (FoundComputer["serialnumber"] != null)
+                    {
+                        lblserialnumber.Text = "System Serial Number:" + FoundComputer["serialnumber"].ToString();
+                    }
+                   
+
+                }
+            }
+            catch (Exception)
+            {
+                lblserialnumber.Text = "None";
+
+            }
+
+            ManagementObjectSearcher ob2 = new ManagementObjectSearcher("SELECT * FROM Win32_processor");
+            try
+            {
+                Progress1(1, 0, 2);
+                foreach (ManagementObject FoundComputer in ob2.Get())
+                {
+                    if (FoundComputer["name"] != null)
+                    {
+                       
+                        lblprocessor.Text = "Processor:" + FoundComputer["name"].ToString();
+                    }
+
+                }
+            }
+            catch (Exception)
+            {
+
+                lblprocessor.Text = "None";
+            }
+
+            bxsysteminfo.Visible = true;
+            lblmanufacturar.Visible = true;
+            lblserial.Visible = true;
+            lblserialnumber.Visible = true;
+            progressBar2.Visible = false;
+            dvExtApplication.Visible = true;
+            btnExport.Visible = true;
+            button1.Visible = true;
+            btnCheck.Visible = false;
+            lblcount.Visible = true;
+            // The count equals the number of products because AllowUserToAddRows is off, so there
+            // is no new-row placeholder. The grid was already bound in UpdateChecker_Load; View
+            // only reveals it.
+            lblcount.Text = "Number of programs found: " + this.dvExtApplication.Rows.Count.ToString();
+
+
+            this.lblserial.Visible = true;
+            this.lblmanufacturar.Visible = true;
+            this.lblserialnumber.Visible = true;
+            this.lblprocessor.Visible = true;
+            this.lblSystemType.Visible = true;
+        }
+               
+        private void UpdateChecker_Load(object sender, EventArgs e)
+        {
+            this.dvExtApplication.AutoGenerateColumns = false;
+            this.dvExtApplication.DataSource = CheckExistingAvailble();
+            LinkLabel.Link l = new LinkLabel.Link();
+            l.LinkData = "http://jaltelin.example/Windows/System-Utilities/Other/Showmysoft_304.html";
+            lblurl.Links.Add(l);
+        }
+
+        private void tabPage3_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lnkhome_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // LinkData holds the string added in UpdateChecker_Load, and Process.Start opens it
+            // with the default handler.
+            Process.Start((string)(e.Link.LinkData as string));
+        }
+
+        private void maskedTextBox1_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        {
+
+        }
+
+        private void dvExtApplication_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+
+        }
+
+        private void btnremotegrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+
+        }
+
+        private void labelProductName_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tableLayoutPanel_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        #region Remote Connection
+        /// <summary>
+        /// This runs on a task started by button2_Click. The grid is updated through SetDGVValue,
+        /// which moves onto the UI thread.
+        /// </summary>
+        private void GetDetails()
+        {
+           
+            ProductForUpdate = new List<Product>();
+            List<Product> AllProducts = new List<Product>();
+
+            // The scan proceeds when either box has text. A single filled box scans that one
+            // address.
+            if (!string.IsNullOrEmpty(btnstartip.Text) || !string.IsNullOrEmpty(btnendip.Text))
+            {
+                btnstartip.Text = System.Text.RegularExpressions.Regex.Replace(btnstartip.Text, @"\s+", "");
+                btnendip.Text = System.Text.RegularExpressions.Regex.Replace(btnendip.Text, @"\s+", "");
+
+                IPAddress sIp = null;
+                IPAddress eIp = null;
+                if (!string.IsNullOrEmpty(btnstartip.Text))
+                {
+                    IPAddress.TryParse(btnstartip.Text, out sIp);
+
+                }
+                if (!string.IsNullOrEmpty(btnendip.Text))
+                {
+                    IPAddress.TryParse(btnendip.Text, out eIp);
+
+                }
+                if (sIp != null && eIp != null)
+                {
+                    string[] sIparry = sIp.ToString().Split('.');
+                    string[] eIpArry = eIp.ToString().Split('.');
+
+                    if (sIp.Equals(eIp))
+                    {
+                        if (sIp.AddressFamily.ToString() == "InterNetwork")
+                        {
+
+                            endCount = 1;
+                            List<Product> ss1 = GetProductAndVersion(sIp.ToString());
+                            AllProducts.AddRange(ss1);
+
+                        }
+                        else
+                        {
+                            MessageBox.Show("Please enter ip address within the range of your network.Visit Help Page");
+                        }
+                    }
+                    else if (Convert.ToInt32(sIparry[0]) == Convert.ToInt32(eIpArry[0]))
+                    {
+                        if (Convert.ToInt32(sIparry[1]) == Convert.ToInt32(eIpArry[1]))
+                        {
+                            if (Convert.ToInt32(sIparry[2]) == Convert.ToInt32(eIpArry[2]))
+                            {
+                                if (Convert.ToInt32(eIpArry[3]) > Convert.ToInt32(sIparry[3]))
+                                {
+                                    int iniLocation = Convert.ToInt32(sIparry[3]);
+                                    int loopLocation = Convert.ToInt32(eIpArry[3]);
+
+                                    int diff = loopLocation - iniLocation;
+
+                                    endCount = diff+1;
+
+                                    for (int x = iniLocation; x <= loopLocation; x++)
+                                    {
+                                         // ss is a field so that SetPBVValue can put the current
+                                         // address into its error text.
+                                         ss = sIparry[0]+".".ToString() + sIparry[1] + ".".ToString() + sIparry[2] + ".".ToString() + x;
+                          
+                                            startCount++;
+            
+                                   
+                                            
+                                        try
+                                        {
+                                            
+                                            IPAddress ips = null;
+                                            IPAddress.TryParse(ss, out ips);
+                                            if (ips != null && ips.AddressFamily.ToString() == "InterNetwork")
+                                            {
+                                                List<Product> ss1 = GetProductAndVersion(ss);
+                                                AllProducts.AddRange(ss1);
+                                            }
+                                           
+                                        }
+
+
+                                        
+                                        catch (Exception ee)
+                                        {
+                                            errorMessage += Environment.NewLine;
+                                            errorMessage = errorMessage + ss + "   " + ee.Message+ "   Visit Help Page";
+                                            if (endCount == count)
+                                            {
+                                                frmMessage fm = new frmMessage(errorMessage);
+                                                fm.Show();
+
+                                            }
+                                            count++;
+                                        }
+
+
+                                    }
+
+                                   
+
+                                }
+
+                            }
+                            else
+                            {
+                                MessageBox.Show("Please enter ip address within the range of your network.Visit Help Page");
+                            }
+
+                        }
+                        else
+                        {
+                            MessageBox.Show("Please enter ip address within the range of your network.Visit Help Page");
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show("Please enter ip address within the range of your network.Visit Help Page");
+                    }
+
+
+                }
+                else if(sIp!=null)
+                {
+                    if (sIp.AddressFamily.ToString() == "InterNetwork")
+                    {
+                        List<Product> ss1 = GetProductAndVersion(sIp.ToString());
+                        AllProducts.AddRange(ss1);
+                    }
+                }
+                else if (eIp != null)
+                {
+                    if (eIp.AddressFamily.ToString() == "InterNetwork")
+                    {
+                        List<Product> ss1 = GetProductAndVersion(eIp.ToString());
+                        AllProducts.AddRange(ss1);
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("Please enter ip adress within a range of your network.Visit Help Page");
+                }
+                this.btnremotegrid.AutoGenerateColumns = false;
+                // This must be assigned before SetDGVValue runs. SetDGVValue decides from
+                // ProductForUpdate.Count whether to show the grid and the export buttons, and both
+                // remote exports read this list.
+                this.ProductForUpdate = AllProducts;
+                SetDGVValue(AllProducts, endCount, count);
+                
+            }
+        }
+
+        
+
+        private void SetDGVValue(List<Product> AllProducts,int endCount,int count)
+        {
+            if (this.btnremotegrid.InvokeRequired)
+            {
+                // Invoke is synchronous. The worker waits until the grid has been updated on the
+                // UI thread.
+                this.btnremotegrid.Invoke(new SetDGVValueDelegate(SetDGVValue), AllProducts, endCount, count);
+                
+            }
+            else
+            { 
+               
+                if (endCount >= count)
+                {
+                    errorMessage += Environment.NewLine;
+                    frmMessage frmMessage = new frmMessage(errorMessage);
+                    // The lookup matches on Form.Name, so a message form already open is updated
+                    // instead of a second one being shown. The new instance above is shown only
+                    // when none is open.
+                    frmMessage frmMess2 = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
+                    if (frmMess2 == null)
+                    {
+                        frmMessage.Show();
+                    }
+                    else
+                    {
+                        frmMess2.UpdateErrorMsg(errorMessage);
+                        frmMess2.Refresh();
+                    }
+                    
+                }
+
+                // When the scan found nothing, the grid and export buttons stay hidden, which
+                // button2_Click set before starting.
+                if (ProductForUpdate.Count > 0)
+                {
+                    this.btnremotegrid.DataSource = AllProducts;
+                    this.btnrempdf.Visible = true;
+                    this.btnremcsv.Visible = true;
+                    this.btnremotegrid.Visible = true;
+                }
+
+                progressBar1.Visible = false;
+            }
+           
+        }
+        private void SetPBVValue(Exception ex)
+        {
+           
+            // This is called from the worker's catch in GetProductAndVersion. The message text is
+            // built on the UI thread after the Invoke.
+            if (this.progressBar1.InvokeRequired)
+            {
+                SetVisibility progressBar1SetVisibility = SetPBVValue;
+                progressBar1.Invoke(progressBar1SetVisibility, ex);
+
+            }
+            else
+            {
+                errorMessage = errorMessage + ss + " " + ex.Message + "   Visit Help Page";
+
+                errorMessage += Environment.NewLine;
+                frmMessage frmMessage = new frmMessage(errorMessage);
+                frmMessage frmMess2 = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
+                if (frmMess2 == null)
+                {
+                    frmMessage.Show();
+                }
+                else
+                {
+                    frmMess2.UpdateErrorMsg(errorMessage);
+                    frmMess2.Refresh();
+                }
+            }
+             
+        }
+
+       
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // In Registry mode this check passes on the placeholder texts that
+                // radioButton2_CheckedChanged puts into the hidden fields. The registry scan
+                // itself connects as the running user, so those texts are never sent anywhere.
+                if (!string.IsNullOrEmpty(txtUserName.Text) && !string.IsNullOrEmpty(txtPassword.Text))
+                {
+                    this.richTextBox2.Visible = false;
+                   this.btnremotegrid.Visible = false;
+                   this.btnremcsv.Visible = false;
+                   this.btnrempdf.Visible = false;
+                    this.progressBar1.Visible = true;
+                   this.progressBar1.Refresh();
+                   
+                    // StartNew returns at once. The catch below sees only errors raised before the
+                    // task starts, while failures inside GetDetails stay with the task.
+                    Task.Factory.StartNew(() => GetDetails());
+                }
+                else
+                {
+                    MessageBox.Show("Please enter Administrator username and password.Visit Help Page");
+                    this.progressBar1.Visible = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                this.progressBar1.Visible = false;
+                errorMessage += Environment.NewLine;
+                errorMessage = errorMessage + ss + ex.Message + "   Visit Help Page";
+                frmMessage frmMessage = new frmMessage(errorMessage);
+                frmMessage.Show();
+            }
+            errorMessage = "";
+            startCount = 0;
+            endCount = 0;
+            count = 0;
+        }
+        private void Progress1(int val, int minimum, int maximum)
+        {
+            this.progressBar2.Refresh();
+            // Value is set before Minimum and Maximum, so it must fit the bar's current range
+            // (designer default 0 to 100) or the setter throws.
+            this.progressBar2.Value = val;
+            this.progressBar2.Minimum = minimum;
+            this.progressBar2.Maximum = maximum;
+
+            /*Print the progress bar percentage*/
+
+            int val2 = (int)(((double)(progressBar2.Value - progressBar2.Minimum) / (double)(progressBar2.Maximum - progressBar2.Minimum)) * 100);
+            // The percentage is (1 - 0) / (2 - 0) * 100 = 50 for the calls in btnCheck_Click. Text
+            // drawn through CreateGraphics is not part of the control's own painting, so the next
+            // repaint erases it.
+            using (Graphics gr = progressBar2.CreateGraphics())
+            {
+                gr.DrawString(val2.ToString() + "%",
+                    SystemFonts.DefaultFont,
+                    Brushes.Black,
+                    new PointF(progressBar2.Width / 2 - (gr.MeasureString(val2.ToString() + "%",
+                        SystemFonts.DefaultFont).Width / 2.0F),
+                    progressBar2.Height / 2 - (gr.MeasureString(val2.ToString() + "%",
+                        SystemFonts.DefaultFont).Height / 2.0F)));
+            }
+        }
+        private List<Product> GetProductAndVersion(string iptoCheck)
+        {
+            List<Product> AllProducts = new List<Product>();
+            try
+            {
+                Ping term = new Ping();
+                // Each host gets one ping with a 2000 ms timeout before any WMI or registry work.
+                // A host that does not answer contributes no products, so a range of n silent
+                // hosts costs about 2 s each.
+                PingReply results = term.Send(iptoCheck, 2000);
+                if (results.Status == IPStatus.Success)
+                {
+                    string localAddress = "";
+                    IPHostEntry host;
+                    host = Dns.GetHostEntry(Dns.GetHostName());
+                    if (errorMessage == "")
+                    {
+                        errorMessage = iptoCheck + " Success :Getting Ping Response";
+                        errorMessage += Environment.NewLine;
+                    }
+                    else
+                    {
+                        errorMessage += Environment.NewLine;
+                        errorMessage = errorMessage + iptoCheck + " Success :Getting Ping Response";
+                        errorMessage += Environment.NewLine;
+                    }
+
+                    foreach (IPAddress ip in host.AddressList)
+                    {
+                        if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                        {
+                            localAddress = ip.ToString();
+                            break;
+                        }
+                    }
+                    SelectQuery oReq = new SelectQuery("select * from Win32_Product");
+                    // The local machine is recognised only by the first IPv4 address that the
+                    // host-name lookup returns. Any other address of this machine goes down the
+                    // remote path.
+                    if (localAddress == iptoCheck)
+                    {
+                        // The local path reads the native Uninstall key before Wow6432Node and
+                        // skips the Installer UserData key. Duplicate names can therefore resolve
+                        // to a different version here than in CheckExistingAvailble.
+                        Dictionary<string, string> d1 = new Dictionary<string, string>();
+                        string registry_key2 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+                        string[] keyNames = Registry.LocalMachine.OpenSubKey(registry_key2).GetSubKeyNames();
+                        foreach (string subKey in keyNames)
+                        {
+                            object displayName = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayName");
+                            object displayVersion = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayVersion");
+
+                            if (displayName != null)
+                            {
+                                if (!d1.ContainsKey(displayName.ToString()))
+                                {
+                                    d1.Add(displayName.ToString(), Convert.ToString(displayVersion));
+                                }
+                            }
+                        }
+
+                        string registry_key1 = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
+                        if (Registry.LocalMachine.OpenSubKey(registry_key1) != null)
+                        {
+                            string[] keyNames2 = Registry.LocalMachine.OpenSubKey(registry_key1).GetSubKeyNames();
+                            foreach (string test in keyNames2)
+                            {
+                                object o = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayName");
+                                object v = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayVersion");
+                                if (o != null)
+                                {
+                                    if (!d1.ContainsKey(o.ToString()))
+                                    {
+                                        d1.Add(o.ToString(), Convert.ToString(v));
+                                    }
+                                }
+                            }
+                        }
+
+
+                        List<Product> ProductList = new List<Product>();
+                        int ID = 1;
+                        foreach (KeyValuePair<string, string> vpair in d1)
+                        {
+                            ProductList.Add(new Product { ID = ID, pro_name = vpair.Key, pro_version = vpair.Value, IpAddress = iptoCheck });
+                            ID++;
+
+                        }
+                        if (endCount == count)
+                        {
+                            frmMessage frmMessage = new frmMessage(errorMessage);
+                            frmMessage.Show();
+                        }
+                        count++;
+                        return ProductList;
+
+                    }
+                    else
+                    {
+                        if (radioButton1.Checked == true)
+                        {
+                            ManagementScope oScope = CreateNewManagementScope(iptoCheck);
+
+                            using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oScope, oReq))
+                            {
+                                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
+                                {
+                                    foreach (ManagementObject oProduct in oReturnCollection)
+                                    {
+                                        // WMI rows need both a name and a version. The registry
+                                        // paths keep entries that have no version and show an
+                                        // empty one.
+                                        if (!string.IsNullOrEmpty(Convert.ToString(oProduct["Name"])) && !string.IsNullOrEmpty(Convert.ToString(oProduct["Version"])))
+                                        {
+
+                                            // All WMI rows get ID 0. Remote registry IDs start at
+                                            // 0 and local ones at 1. The grid does not show ID.
+                                            AllProducts.Add(new Product { ID = 0, pro_name = oProduct["Name"].ToString(), pro_version = oProduct["Version"].ToString(), IpAddress = iptoCheck });
+
+                                        }
+                                    }
+
+                                }
+                            }
+                        }
+                        else
+                        {
+                            string registry_key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+                            RegistryKey localKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, iptoCheck);
+                            // The remote registry path reads only the native Uninstall key and
+                            // does not merge duplicate names, so a product listed twice appears
+                            // twice. OpenRemoteBaseKey needs the Remote Registry service running
+                            // on the target.
+                            string[] keyNames = localKey.OpenSubKey(registry_key).GetSubKeyNames();
+                            int ID = 0;
+                            foreach (string subKey in keyNames)
+                            {
+                                object displayName = localKey.OpenSubKey(registry_key + "\\" + subKey).GetValue("DisplayName");
+                                object displayVersion = localKey.OpenSubKey(registry_key + "\\" + subKey).GetValue("DisplayVersion");
+
+                                if (displayName != null)
+                                {
+                                    AllProducts.Add(new Product { ID = ID, pro_name = displayName.ToString(), pro_version = Convert.ToString(displayVersion), IpAddress = iptoCheck });
+
+                                    ID++;
+                                }
+                            }
+                        }
+                        if (endCount == count)
+                        {
+                            frmMessage frmMessage = new frmMessage(errorMessage);
+                            frmMessage.Show();
+                        }
+                        count++;
+
+
+
+
+                    }
+                }
+                else
+                {
+                    count++;
+                    if (errorMessage == "")
+                    {
+                        errorMessage = iptoCheck + " Error :Not getting Ping Response ! Visit Help Page";
+                        errorMessage += Environment.NewLine;
+                    }
+                    else
+                    {
+                        errorMessage += Environment.NewLine;
+                        errorMessage = errorMessage + iptoCheck + " Error :Not getting Ping Response ! Visit Help Page";
+                        errorMessage += Environment.NewLine;
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+                // Any failure for this host is reported through SetPBVValue: ping, DNS, WMI access
+                // or registry. Products already collected are still returned below, so a WMI
+                // failure partway through can give a partial list.
+                SetPBVValue(ex);
+            }
+
+            return AllProducts;
+        }
+
+       
+        /// <summary>
+        /// Only the WMI branch calls this. WMI refuses explicit credentials on local connections,
+        /// so GetProductAndVersion sends the machine's own address to the registry branch before it
+        /// gets here. PacketPrivacy encrypts the traffic, and Impersonate lets the remote side act
+        /// with the supplied account.
+        /// </summary>
+        private ManagementScope CreateNewManagementScope(string server)
+        {
+            string path = @"\\" + server + @"\root\cimv2";
+            ConnectionOptions oConn = new ConnectionOptions();
+            oConn.Username = txtUserName.Text;
+            oConn.Password = txtPassword.Text;
+            oConn.Impersonation = ImpersonationLevel.Impersonate;
+            oConn.Authentication = AuthenticationLevel.PacketPrivacy;
+            ManagementScope oMs = new ManagementScope(path);
+            oMs.Options = oConn;
+
+            return oMs;
+
+        }
+
+        private void btnendip_KeyDown(object sender, KeyEventArgs e)
+        {
+
+        }
+
+        private void btnendip_MouseClick(object sender, MouseEventArgs e)
+        {
+            IPAddress sIp = null;
+            btnstartip.Text = System.Text.RegularExpressions.Regex.Replace(btnstartip.Text, @"\s+", "");
+            // The dots are removed so that a box holding only separators or spaces counts as
+            // empty.
+            String str = btnendip.Text.Replace(".", "");
+
+            if (String.IsNullOrEmpty(str.Trim()))
+            {
+                if (!string.IsNullOrEmpty(btnstartip.Text))
+                {
+                    IPAddress.TryParse(btnstartip.Text, out sIp);
+
+                }
+                if (sIp != null)
+                {
+                    byte[] sIpValue = sIp.GetAddressBytes();
+                    // Copying the start address makes the range a single host until the last octet
+                    // is edited.
+                    btnendip.Text = sIpValue[0] + "." + sIpValue[1] + "." + sIpValue[2] + "." + sIpValue[3];
+                }
+            }
+
+        }
+
+        private void btnendip_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void btnendip_KeyUp(object sender, KeyEventArgs e)
+        {
+            IPAddress sIp = null;
+            btnstartip.Text = System.Text.RegularExpressions.Regex.Replace(btnstartip.Text, @"\s+", "");
+            String str = btnendip.Text.Replace(".", "");
+
+            if (String.IsNullOrEmpty(str.Trim()))
+            {
+                if (!string.IsNullOrEmpty(btnstartip.Text))
+                {
+                    IPAddress.TryParse(btnstartip.Text, out sIp);
+
+                }
+                if (sIp != null)
+                {
+                    byte[] sIpValue = sIp.GetAddressBytes();
+                    btnendip.Text = sIpValue[0] + "." + sIpValue[1] + "." + sIpValue[2] + "." + sIpValue[3];
+                }
+            }
+        }
+
+        private void btnrempdf_Click(object sender, EventArgs e)
+        {
+           
+                Document doc = new Document(PageSize.A4, 15, 15, 30, 30);
+                string dir = Directory.GetCurrentDirectory();
+                PdfWriter.GetInstance(doc, new FileStream(dir + @"\Available.pdf", FileMode.Create));
+                doc.Open();
+                iTextSharp.text.Font f_times = iTextSharp.text.FontFactory.GetFont("Times", 12);
+                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Times", 16, BaseColor.RED);
+                PdfPTable table = new PdfPTable(3);
+                table.WidthPercentage = 100;
+                PdfPCell cell = new PdfPCell(new Phrase("Products"));
+                cell.Colspan = 3;
+                table.AddCell(new Phrase("Name", f));
+                table.AddCell(new Phrase("Version", f));
+                table.AddCell(new Phrase("IP Address", f));
+                // The button is shown only after SetDGVValue found products, so ProductForUpdate
+                // is filled by then. Every remote row carries IpAddress.
+                foreach (Product p in ProductForUpdate)
+                {
+                    table.AddCell(new Phrase(p.pro_name.ToString(), f_times));
+                    table.AddCell(new Phrase(p.pro_version.ToString(), f_times));
+                    table.AddCell(new Phrase(p.IpAddress.ToString(), f_times));
+                }
+                doc.Add(table);
+                doc.Close();
+                System.Diagnostics.Process.Start(@"Available.pdf", dir + @"\Available.pdf");
+
+        }
+
+        private void btnremcsv_Click(object sender, EventArgs e)
+        {
+            List<String> export = new List<string>();
+
+                string[] tmpaString = new string[3];
+                tmpaString[0] = "Name";
+                tmpaString[1] = "Version";
+                tmpaString[2] = "IP Address";
+                string tmpstring = string.Join(",", tmpaString);
+                export.Add(tmpstring);
+                foreach (Product product in ProductForUpdate)
+                {
+                    var str = product.pro_name + "," + product.pro_version + "," + product.IpAddress;
+                    export.Add(str);
+                }
+
+                string dir = Directory.GetCurrentDirectory();
+                // This is the same file name as the local CSV export, so the two overwrite each
+                // other.
+                File.WriteAllLines(dir + @"\excel.csv", export);
+                System.Diagnostics.Process.Start(@"excel.csv", dir + @"\excel.csv");
+
+        }
+        #endregion
+
+        private void tabPage2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPage5_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void groupBox2_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lblurl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Process.Start((string)(e.Link.LinkData as string));
+        }
+
+        private void label8_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void richTextBox1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+
+        }
+
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void richTextBox1_TextChanged_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void progressBar1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnendip_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        {
+
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            string mailto = "mailto:info@jaltelin.example?subject=Showmysoft Contact";
+            // A mailto string opens the default mail client with the subject already filled in.
+            System.Diagnostics.Process.Start(mailto);
+        }
+
+        private void txtPassword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                // Enter in the password box starts the scan the same way as the submit button.
+                button2_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// CheckedChanged also fires on the radio button being cleared, so both handlers run on
+        /// each switch between WMI and Registry.
+        /// </summary>
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+            txtPassword.Visible = false;
+            txtUserName.Visible = false;
+            label3.Visible = false;
+            label4.Visible = false;
+            // These texts only keep the username and password check in button2_Click from
+            // rejecting the Registry mode.
+            txtUserName.Text = "localhost\\administrator";
+            txtPassword.Text = "password";
+        }
+
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            txtUserName.Visible = true;
+            txtPassword.Visible = true;
+            txtUserName.Text = "";
+            txtPassword.Text = "";
+            label3.Visible = true;
+            label4.Visible = true;
+        }
+
+        private void txtPassword_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        {
+
+        }
+    
+    }
+}
