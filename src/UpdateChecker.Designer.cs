@@ -645,11 +645,8 @@ namespace showmysoft
             // 
             this.Updates.DataPropertyName = "ID";
             this.Updates.HeaderText = "Update";
-            this.Updates.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
             this.Updates.Name = "Updates";
-            this.Updates.Text = "Update";
             this.Updates.ToolTipText = "Update";
-            this.Updates.UseColumnTextForLinkValue = true;
             this.Updates.Width = 83;
             // 
             // Update

@@ -241,7 +241,7 @@ namespace showmysoft
                 PdfWriter.GetInstance(doc, new FileStream(dir + @"\Available.pdf", FileMode.Create));
                 doc.Open();
                 iTextSharp.text.Font f_times = iTextSharp.text.FontFactory.GetFont("Helvetica", 12);
-                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Helvetica", 16, BaseColor.LIGHT_GRAY);
+                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Helvetica", 16, BaseColor.LightGray);
                 PdfPTable table = new PdfPTable(2);
                 table.WidthPercentage = 100;
                 PdfPCell cell = new PdfPCell(new Phrase("Products"));
@@ -277,8 +277,8 @@ namespace showmysoft
                 PdfWriter.GetInstance(doc, new FileStream(dir + @"\Showmysoft.pdf", FileMode.Create));
                 doc.Open();
                 iTextSharp.text.Font f_times = iTextSharp.text.FontFactory.GetFont("Times", 12);
-                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Times", 16, BaseColor.LIGHT_GRAY);
-                iTextSharp.text.Font t = iTextSharp.text.FontFactory.GetFont("Times-Bold", 12, BaseColor.RED);
+                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Times", 16, BaseColor.LightGray);
+                iTextSharp.text.Font t = iTextSharp.text.FontFactory.GetFont("Times-Bold", 12, BaseColor.Red);
                 // The header copies whatever the labels hold. Before View is pressed these are the
                 // designer texts, such as "Model".
                 doc.Add(new Phrase(Environment.NewLine));
@@ -1037,7 +1037,7 @@ namespace showmysoft
                 PdfWriter.GetInstance(doc, new FileStream(dir + @"\Available.pdf", FileMode.Create));
                 doc.Open();
                 iTextSharp.text.Font f_times = iTextSharp.text.FontFactory.GetFont("Times", 12);
-                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Times", 16, BaseColor.RED);
+                iTextSharp.text.Font f = iTextSharp.text.FontFactory.GetFont("Times", 16, BaseColor.Red);
                 PdfPTable table = new PdfPTable(3);
                 table.WidthPercentage = 100;
                 PdfPCell cell = new PdfPCell(new Phrase("Products"));
