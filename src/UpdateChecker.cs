@@ -553,8 +553,7 @@ namespace showmysoft
                                             errorMessage = errorMessage + ss + "   " + ee.Message+ "   Visit Help Page";
                                             if (endCount == count)
                                             {
-                                                frmMessage fm = new frmMessage(errorMessage);
-                                                fm.Show();
+                                                this.Invoke((MethodInvoker)(() => new frmMessage(errorMessage).Show()));
 
                                             }
                                             count++;
@@ -620,11 +619,11 @@ namespace showmysoft
 
         private void SetDGVValue(List<Product> AllProducts,int endCount,int count)
         {
-            if (this.btnremotegrid.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 // Invoke is synchronous. The worker waits until the grid has been updated on the
                 // UI thread.
-                this.btnremotegrid.Invoke(new SetDGVValueDelegate(SetDGVValue), AllProducts, endCount, count);
+                this.Invoke(new SetDGVValueDelegate(SetDGVValue), AllProducts, endCount, count);
                 
             }
             else
@@ -852,8 +851,7 @@ namespace showmysoft
                         }
                         if (endCount == count)
                         {
-                            frmMessage frmMessage = new frmMessage(errorMessage);
-                            frmMessage.Show();
+                            this.Invoke((MethodInvoker)(() => new frmMessage(errorMessage).Show()));
                         }
                         count++;
                         return ProductList;
@@ -912,8 +910,7 @@ namespace showmysoft
                         }
                         if (endCount == count)
                         {
-                            frmMessage frmMessage = new frmMessage(errorMessage);
-                            frmMessage.Show();
+                            this.Invoke((MethodInvoker)(() => new frmMessage(errorMessage).Show()));
                         }
                         count++;
 
