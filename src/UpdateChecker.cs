@@ -226,7 +226,7 @@ namespace showmysoft
 
             string dir = Directory.GetCurrentDirectory();
             File.WriteAllLines(dir + @"\Installedexcel.csv", export);
-            System.Diagnostics.Process.Start(@"Installedexcel.csv", dir + @"\Installedexcel.csv");
+            Open(@"Installedexcel.csv", dir + @"\Installedexcel.csv");
         }
 
         private void btnPdf_Click(object sender, EventArgs e)
@@ -309,7 +309,7 @@ namespace showmysoft
                 /*Adding to PDF*/
                 doc.Add(table);
                 doc.Close();
-                System.Diagnostics.Process.Start(@"Showmysoft.pdf", dir + @"\Showmysoft.pdf");
+                Open(@"Showmysoft.pdf", dir + @"\Showmysoft.pdf");
            
         }
 
@@ -415,7 +415,7 @@ namespace showmysoft
         {
             this.dvExtApplication.AutoGenerateColumns = false;
             this.dvExtApplication.DataSource = CheckExistingAvailble();
-            LinkLabel.Link l = new LinkLabel.Link();
+            LinkLabel.Link l = new LinkLabel.Link(0, lblurl.Text.Length);
             l.LinkData = "http://jaltelin.example/Windows/System-Utilities/Other/Showmysoft_304.html";
             lblurl.Links.Add(l);
         }
@@ -1052,7 +1052,7 @@ namespace showmysoft
                 }
                 doc.Add(table);
                 doc.Close();
-                System.Diagnostics.Process.Start(@"Available.pdf", dir + @"\Available.pdf");
+                Open(@"Available.pdf", dir + @"\Available.pdf");
 
         }
 
@@ -1076,7 +1076,7 @@ namespace showmysoft
                 // This is the same file name as the local CSV export, so the two overwrite each
                 // other.
                 File.WriteAllLines(dir + @"\excel.csv", export);
-                System.Diagnostics.Process.Start(@"excel.csv", dir + @"\excel.csv");
+                Open(@"excel.csv", dir + @"\excel.csv");
 
         }
         #endregion
@@ -1098,7 +1098,21 @@ namespace showmysoft
 
         private void lblurl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start((string)(e.Link.LinkData as string));
+            Open((string)(e.Link.LinkData as string));
+        }
+
+        // Mono on Linux gives up on a document or a link in Process.Start without running the
+        // desktop's handler, so there xdg-open is started by name.
+        private static void Open(string fileName, string arguments = null)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + fileName + "\"");
+            }
+            else
+            {
+                Process.Start(fileName, arguments);
+            }
         }
 
         private void label8_Click(object sender, EventArgs e)
@@ -1150,7 +1164,7 @@ namespace showmysoft
         {
             string mailto = "mailto:info@jaltelin.example?subject=Showmysoft Contact";
             // A mailto string opens the default mail client with the subject already filled in.
-            System.Diagnostics.Process.Start(mailto);
+            Open(mailto);
         }
 
         private void txtPassword_KeyDown(object sender, KeyEventArgs e)

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -203,15 +202,7 @@ namespace showmysoft.Tests
 
         void Click(string button)
         {
-            try
-            {
-                Find<Button>(button).PerformClick();
-            }
-            catch (Win32Exception)
-            {
-                // The file is written before Process.Start hands it on; Debian's Mono 6.8 never
-                // runs a handler such as xdg-open for it and throws instead.
-            }
+            Find<Button>(button).PerformClick();
         }
 
         void ClickTab(int index)
