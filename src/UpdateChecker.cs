@@ -712,6 +712,10 @@ namespace showmysoft
                     this.progressBar1.Visible = true;
                    this.progressBar1.Refresh();
                    
+                    errorMessage = "";
+                    startCount = 0;
+                    endCount = 0;
+                    count = 0;
                     // StartNew returns at once. The catch below sees only errors raised before the
                     // task starts, while failures inside GetDetails stay with the task.
                     Task.Factory.StartNew(() => GetDetails());
@@ -730,10 +734,6 @@ namespace showmysoft
                 frmMessage frmMessage = new frmMessage(errorMessage);
                 frmMessage.Show();
             }
-            errorMessage = "";
-            startCount = 0;
-            endCount = 0;
-            count = 0;
         }
         private void Progress1(int val, int minimum, int maximum)
         {
