@@ -36,7 +36,7 @@ namespace showmysoft
         static int endCount;
         static int count;
         /// <summary>
-        /// This holds the address last built by the range loop and is used in error texts.
+        /// This holds the address being scanned and is used in error texts.
         /// </summary>
         String ss = "";
 
@@ -196,7 +196,7 @@ namespace showmysoft
                 export.Add(tmpstring);
                 foreach (Product p in getallversion)
                 {
-                    var str = p.ID + "," + p.pro_name + "," + p.pro_version;
+                    var str = p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version);
                     export.Add(str);
                 }
 
@@ -220,7 +220,7 @@ namespace showmysoft
             export.Add(tmpstring);
             foreach (Product p in getallversion)
             {
-                var str = p.ID + "," + p.pro_name + "," + p.pro_version;
+                var str = p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version);
                 export.Add(str);
             }
 
@@ -459,32 +459,35 @@ namespace showmysoft
 
         #region Remote Connection
         /// <summary>
-        /// This runs on a task started by button2_Click. The grid is updated through SetDGVValue,
-        /// which moves onto the UI thread.
+        /// This runs on a task started by button2_Click, so it reads and writes the form's controls
+        /// through Invoke. The grid is updated through SetDGVValue, which moves onto the UI thread.
         /// </summary>
         private void GetDetails()
         {
            
             ProductForUpdate = new List<Product>();
             List<Product> AllProducts = new List<Product>();
+            string startText = null, endText = null;
+            this.Invoke((MethodInvoker)(() => { startText = btnstartip.Text; endText = btnendip.Text; }));
 
             // The scan proceeds when either box has text. A single filled box scans that one
             // address.
-            if (!string.IsNullOrEmpty(btnstartip.Text) || !string.IsNullOrEmpty(btnendip.Text))
+            if (!string.IsNullOrEmpty(startText) || !string.IsNullOrEmpty(endText))
             {
-                btnstartip.Text = System.Text.RegularExpressions.Regex.Replace(btnstartip.Text, @"\s+", "");
-                btnendip.Text = System.Text.RegularExpressions.Regex.Replace(btnendip.Text, @"\s+", "");
+                startText = System.Text.RegularExpressions.Regex.Replace(startText, @"\s+", "");
+                endText = System.Text.RegularExpressions.Regex.Replace(endText, @"\s+", "");
+                this.Invoke((MethodInvoker)(() => { btnstartip.Text = startText; btnendip.Text = endText; }));
 
                 IPAddress sIp = null;
                 IPAddress eIp = null;
-                if (!string.IsNullOrEmpty(btnstartip.Text))
+                if (!string.IsNullOrEmpty(startText))
                 {
-                    IPAddress.TryParse(btnstartip.Text, out sIp);
+                    IPAddress.TryParse(startText, out sIp);
 
                 }
-                if (!string.IsNullOrEmpty(btnendip.Text))
+                if (!string.IsNullOrEmpty(endText))
                 {
-                    IPAddress.TryParse(btnendip.Text, out eIp);
+                    IPAddress.TryParse(endText, out eIp);
 
                 }
                 if (sIp != null && eIp != null)
@@ -565,6 +568,10 @@ namespace showmysoft
                                    
 
                                 }
+                                else
+                                {
+                                    MessageBox.Show("Please enter ip address within the range of your network.Visit Help Page");
+                                }
 
                             }
                             else
@@ -605,7 +612,7 @@ namespace showmysoft
                 {
                     MessageBox.Show("Please enter ip adress within a range of your network.Visit Help Page");
                 }
-                this.btnremotegrid.AutoGenerateColumns = false;
+                this.Invoke((MethodInvoker)(() => this.btnremotegrid.AutoGenerateColumns = false));
                 // This must be assigned before SetDGVValue runs. SetDGVValue decides from
                 // ProductForUpdate.Count whether to show the grid and the export buttons, and both
                 // remote exports read this list.
@@ -717,8 +724,12 @@ namespace showmysoft
                     endCount = 0;
                     count = 0;
                     // StartNew returns at once. The catch below sees only errors raised before the
-                    // task starts, while failures inside GetDetails stay with the task.
-                    Task.Factory.StartNew(() => GetDetails());
+                    // task starts; a failure inside GetDetails is reported when the task ends.
+                    Task.Factory.StartNew(() => GetDetails()).ContinueWith(t => this.Invoke((MethodInvoker)(() =>
+                    {
+                        this.progressBar1.Visible = false;
+                        new frmMessage(errorMessage + Environment.NewLine + t.Exception.InnerException.Message + "   Visit Help Page").Show();
+                    })), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 else
                 {
@@ -764,6 +775,7 @@ namespace showmysoft
         private List<Product> GetProductAndVersion(string iptoCheck)
         {
             List<Product> AllProducts = new List<Product>();
+            ss = iptoCheck;
             try
             {
                 Ping term = new Ping();
@@ -771,6 +783,7 @@ namespace showmysoft
                 // A host that does not answer contributes no products, so a range of n silent
                 // hosts costs about 2 s each.
                 PingReply results = term.Send(iptoCheck, 2000);
+                term.Dispose();
                 if (results.Status == IPStatus.Success)
                 {
                     string localAddress = "";
@@ -859,7 +872,7 @@ namespace showmysoft
                     }
                     else
                     {
-                        if (radioButton1.Checked == true)
+                        if ((bool)this.Invoke((Func<bool>)(() => radioButton1.Checked)) == true)
                         {
                             ManagementScope oScope = CreateNewManagementScope(iptoCheck);
 
@@ -958,8 +971,8 @@ namespace showmysoft
         {
             string path = @"\\" + server + @"\root\cimv2";
             ConnectionOptions oConn = new ConnectionOptions();
-            oConn.Username = txtUserName.Text;
-            oConn.Password = txtPassword.Text;
+            oConn.Username = (string)this.Invoke((Func<string>)(() => txtUserName.Text));
+            oConn.Password = (string)this.Invoke((Func<string>)(() => txtPassword.Text));
             oConn.Impersonation = ImpersonationLevel.Impersonate;
             oConn.Authentication = AuthenticationLevel.PacketPrivacy;
             ManagementScope oMs = new ManagementScope(path);
@@ -1068,7 +1081,7 @@ namespace showmysoft
                 export.Add(tmpstring);
                 foreach (Product product in ProductForUpdate)
                 {
-                    var str = product.pro_name + "," + product.pro_version + "," + product.IpAddress;
+                    var str = Csv(product.pro_name) + "," + Csv(product.pro_version) + "," + product.IpAddress;
                     export.Add(str);
                 }
 
@@ -1078,6 +1091,13 @@ namespace showmysoft
                 File.WriteAllLines(dir + @"\excel.csv", export);
                 Open(@"excel.csv", dir + @"\excel.csv");
 
+        }
+
+        // A field that holds a comma or a quote is quoted, with its quotes doubled, so that it
+        // stays one column.
+        private static string Csv(string field)
+        {
+            return field.Contains(",") || field.Contains("\"") ? "\"" + field.Replace("\"", "\"\"") + "\"" : field;
         }
         #endregion
 

@@ -26,6 +26,8 @@ namespace showmysoft.Tests
         {
             // Mono reads this before the first registry access only.
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", NewFolder());
+            // As on Windows under a debugger, a control used off its own thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
         }
 
         readonly UpdateChecker form = new UpdateChecker();
@@ -120,12 +122,14 @@ namespace showmysoft.Tests
             Program(Installer, "Alpha", "1.0");
             Program(Installer, "NoVersion", null);
 
-            Scan("127.0.0.2", "127.0.0.3", wmi: true);
+            // The spaces that a paste brings along are removed from the boxes by the scan.
+            Scan(" 127.0.0.2", "127.0.0.3 ", wmi: true);
 
             var rows = Find<DataGridView>("btnremotegrid").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells[0].Value + "," + r.Cells[1].Value + "," + r.Cells[2].Value);
             Assert.Equal(new[] { "Alpha,1.0,127.0.0.2", "Alpha,1.0,127.0.0.3" }, rows);
             Assert.Contains("127.0.0.3 Success", Message());
+            Assert.Equal("127.0.0.2", Find<MaskedTextBox>("btnstartip").Text);
         }
 
         [Fact]
@@ -137,8 +141,7 @@ namespace showmysoft.Tests
             Scan("127.0.0.2", "", wmi: false);
 
             Assert.False(Find<DataGridView>("btnremotegrid").Visible);
-            Assert.Contains("127.0.0.2", Message());
-            Assert.Contains("Visit Help Page", Message());
+            Assert.Contains(Message().Split('\n'), line => line.StartsWith("127.0.0.2 ") && line.Contains("Visit Help Page"));
         }
 
         [Fact]
