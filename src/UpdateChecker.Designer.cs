@@ -59,9 +59,9 @@ namespace showmysoft
             this.label1 = new System.Windows.Forms.Label();
             this.btnremcsv = new System.Windows.Forms.Button();
             this.btnrempdf = new System.Windows.Forms.Button();
-            this.btnendip = new System.Windows.Forms.MaskedTextBox();
-            this.btnstartip = new System.Windows.Forms.MaskedTextBox();
-            this.btnremotegrid = new System.Windows.Forms.DataGridView();
+            this.txtEndIp = new System.Windows.Forms.MaskedTextBox();
+            this.txtStartIp = new System.Windows.Forms.MaskedTextBox();
+            this.dvRemoteApplication = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.IAddress = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -87,7 +87,7 @@ namespace showmysoft
             ((System.ComponentModel.ISupportInitialize)(this.dvExtApplication)).BeginInit();
             this.tabPage1.SuspendLayout();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnremotegrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dvRemoteApplication)).BeginInit();
             this.tabPage4.SuspendLayout();
             this.bxsysteminfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -229,7 +229,7 @@ namespace showmysoft
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(823, 454);
             this.tabControl1.TabIndex = 0;
-            this.tabControl1.Click += new System.EventHandler(this.tabPage1_Click);
+            this.tabControl1.Click += new System.EventHandler(this.tabControl1_Click);
             // 
             // tabPage2
             // 
@@ -370,9 +370,9 @@ namespace showmysoft
             this.tabPage1.Controls.Add(this.label1);
             this.tabPage1.Controls.Add(this.btnremcsv);
             this.tabPage1.Controls.Add(this.btnrempdf);
-            this.tabPage1.Controls.Add(this.btnendip);
-            this.tabPage1.Controls.Add(this.btnstartip);
-            this.tabPage1.Controls.Add(this.btnremotegrid);
+            this.tabPage1.Controls.Add(this.txtEndIp);
+            this.tabPage1.Controls.Add(this.txtStartIp);
+            this.tabPage1.Controls.Add(this.dvRemoteApplication);
             this.tabPage1.Controls.Add(this.button2);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
@@ -509,30 +509,30 @@ namespace showmysoft
             this.btnrempdf.UseVisualStyleBackColor = true;
             this.btnrempdf.Click += new System.EventHandler(this.btnrempdf_Click);
             // 
-            // btnendip
+            // txtEndIp
             // 
-            this.btnendip.Location = new System.Drawing.Point(300, 25);
-            this.btnendip.Name = "btnendip";
-            this.btnendip.Size = new System.Drawing.Size(158, 20);
-            this.btnendip.TabIndex = 1;
-            this.btnendip.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.btnendip_MaskInputRejected);
-            this.btnendip.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnendip_MouseClick);
-            this.btnendip.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btnendip_KeyDown);
-            this.btnendip.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.btnendip_KeyPress);
-            this.btnendip.KeyUp += new System.Windows.Forms.KeyEventHandler(this.btnendip_KeyUp);
+            this.txtEndIp.Location = new System.Drawing.Point(300, 25);
+            this.txtEndIp.Name = "txtEndIp";
+            this.txtEndIp.Size = new System.Drawing.Size(158, 20);
+            this.txtEndIp.TabIndex = 1;
+            this.txtEndIp.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.txtEndIp_MaskInputRejected);
+            this.txtEndIp.MouseClick += new System.Windows.Forms.MouseEventHandler(this.txtEndIp_MouseClick);
+            this.txtEndIp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtEndIp_KeyDown);
+            this.txtEndIp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtEndIp_KeyPress);
+            this.txtEndIp.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtEndIp_KeyUp);
             // 
-            // btnstartip
+            // txtStartIp
             // 
-            this.btnstartip.Location = new System.Drawing.Point(80, 25);
-            this.btnstartip.Name = "btnstartip";
-            this.btnstartip.Size = new System.Drawing.Size(154, 20);
-            this.btnstartip.TabIndex = 0;
-            this.btnstartip.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.maskedTextBox1_MaskInputRejected);
+            this.txtStartIp.Location = new System.Drawing.Point(80, 25);
+            this.txtStartIp.Name = "txtStartIp";
+            this.txtStartIp.Size = new System.Drawing.Size(154, 20);
+            this.txtStartIp.TabIndex = 0;
+            this.txtStartIp.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.txtStartIp_MaskInputRejected);
             // 
-            // btnremotegrid
+            // dvRemoteApplication
             // 
-            this.btnremotegrid.AllowUserToAddRows = false;
-            this.btnremotegrid.AllowUserToDeleteRows = false;
+            this.dvRemoteApplication.AllowUserToAddRows = false;
+            this.dvRemoteApplication.AllowUserToDeleteRows = false;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -540,8 +540,8 @@ namespace showmysoft
             dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.btnremotegrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
-            this.btnremotegrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dvRemoteApplication.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dvRemoteApplication.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn1,
             this.dataGridViewTextBoxColumn2,
             this.IAddress});
@@ -552,10 +552,10 @@ namespace showmysoft
             dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.btnremotegrid.DefaultCellStyle = dataGridViewCellStyle5;
-            this.btnremotegrid.Location = new System.Drawing.Point(9, 106);
-            this.btnremotegrid.Name = "btnremotegrid";
-            this.btnremotegrid.ReadOnly = true;
+            this.dvRemoteApplication.DefaultCellStyle = dataGridViewCellStyle5;
+            this.dvRemoteApplication.Location = new System.Drawing.Point(9, 106);
+            this.dvRemoteApplication.Name = "dvRemoteApplication";
+            this.dvRemoteApplication.ReadOnly = true;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -563,11 +563,11 @@ namespace showmysoft
             dataGridViewCellStyle6.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle6.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle6.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.btnremotegrid.RowHeadersDefaultCellStyle = dataGridViewCellStyle6;
-            this.btnremotegrid.RowHeadersVisible = false;
-            this.btnremotegrid.Size = new System.Drawing.Size(688, 299);
-            this.btnremotegrid.TabIndex = 1;
-            this.btnremotegrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btnremotegrid_CellContentClick);
+            this.dvRemoteApplication.RowHeadersDefaultCellStyle = dataGridViewCellStyle6;
+            this.dvRemoteApplication.RowHeadersVisible = false;
+            this.dvRemoteApplication.Size = new System.Drawing.Size(688, 299);
+            this.dvRemoteApplication.TabIndex = 1;
+            this.dvRemoteApplication.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dvRemoteApplication_CellContentClick);
             // 
             // dataGridViewTextBoxColumn1
             // 
@@ -749,7 +749,7 @@ namespace showmysoft
             this.tabPage1.PerformLayout();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.btnremotegrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dvRemoteApplication)).EndInit();
             this.tabPage4.ResumeLayout(false);
             this.bxsysteminfo.ResumeLayout(false);
             this.bxsysteminfo.PerformLayout();
@@ -772,10 +772,10 @@ namespace showmysoft
         private System.Windows.Forms.DataGridViewTextBoxColumn Version;
         private System.Windows.Forms.DataGridViewTextBoxColumn Application;
         private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.DataGridView btnremotegrid;
+        private System.Windows.Forms.DataGridView dvRemoteApplication;
         private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.MaskedTextBox btnstartip;
-        private System.Windows.Forms.MaskedTextBox btnendip;
+        private System.Windows.Forms.MaskedTextBox txtStartIp;
+        private System.Windows.Forms.MaskedTextBox txtEndIp;
         private System.Windows.Forms.Button btnremcsv;
         private System.Windows.Forms.Button btnrempdf;
         private System.Windows.Forms.Label label2;

@@ -49,7 +49,7 @@ namespace showmysoft
             dvExtApplication.Visible = false;
             btnExport.Visible = false;
             button1.Visible = false;
-            btnremotegrid.Visible = false;
+            dvRemoteApplication.Visible = false;
             btnrempdf.Visible = false;
             btnremcsv.Visible = false;
             lblcount.Visible = false;
@@ -63,7 +63,7 @@ namespace showmysoft
             
         }
         
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void tabControl1_Click(object sender, EventArgs e)
         {
             // SelectedIndex follows the order in which the designer adds the pages, not their
             // names. 0 is Local (tabPage2), 1 is Network (tabPage1), 2 is Help, and 3 is About
@@ -79,7 +79,7 @@ namespace showmysoft
                     this.dvExtApplication.DataSource = CheckExistingAvailble();
                     break;
                 case 1:
-                    this.btnstartip.Focus();
+                    this.txtStartIp.Focus();
                     break;
                 case 3:
                     // The About labels are filled only when that tab's header is clicked.
@@ -432,7 +432,7 @@ namespace showmysoft
             Process.Start((string)(e.Link.LinkData as string));
         }
 
-        private void maskedTextBox1_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        private void txtStartIp_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
         {
 
         }
@@ -442,7 +442,7 @@ namespace showmysoft
 
         }
 
-        private void btnremotegrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dvRemoteApplication_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
@@ -468,7 +468,7 @@ namespace showmysoft
             ProductForUpdate = new List<Product>();
             List<Product> AllProducts = new List<Product>();
             string startText = null, endText = null;
-            this.Invoke((MethodInvoker)(() => { startText = btnstartip.Text; endText = btnendip.Text; }));
+            this.Invoke((MethodInvoker)(() => { startText = txtStartIp.Text; endText = txtEndIp.Text; }));
 
             // The scan proceeds when either box has text. A single filled box scans that one
             // address.
@@ -476,7 +476,7 @@ namespace showmysoft
             {
                 startText = System.Text.RegularExpressions.Regex.Replace(startText, @"\s+", "");
                 endText = System.Text.RegularExpressions.Regex.Replace(endText, @"\s+", "");
-                this.Invoke((MethodInvoker)(() => { btnstartip.Text = startText; btnendip.Text = endText; }));
+                this.Invoke((MethodInvoker)(() => { txtStartIp.Text = startText; txtEndIp.Text = endText; }));
 
                 IPAddress sIp = null;
                 IPAddress eIp = null;
@@ -612,7 +612,7 @@ namespace showmysoft
                 {
                     MessageBox.Show("Please enter ip adress within a range of your network.Visit Help Page");
                 }
-                this.Invoke((MethodInvoker)(() => this.btnremotegrid.AutoGenerateColumns = false));
+                this.Invoke((MethodInvoker)(() => this.dvRemoteApplication.AutoGenerateColumns = false));
                 // This must be assigned before SetDGVValue runs. SetDGVValue decides from
                 // ProductForUpdate.Count whether to show the grid and the export buttons, and both
                 // remote exports read this list.
@@ -660,10 +660,10 @@ namespace showmysoft
                 // button2_Click set before starting.
                 if (ProductForUpdate.Count > 0)
                 {
-                    this.btnremotegrid.DataSource = AllProducts;
+                    this.dvRemoteApplication.DataSource = AllProducts;
                     this.btnrempdf.Visible = true;
                     this.btnremcsv.Visible = true;
-                    this.btnremotegrid.Visible = true;
+                    this.dvRemoteApplication.Visible = true;
                 }
 
                 progressBar1.Visible = false;
@@ -713,7 +713,7 @@ namespace showmysoft
                 if (!string.IsNullOrEmpty(txtUserName.Text) && !string.IsNullOrEmpty(txtPassword.Text))
                 {
                     this.richTextBox2.Visible = false;
-                   this.btnremotegrid.Visible = false;
+                   this.dvRemoteApplication.Visible = false;
                    this.btnremcsv.Visible = false;
                    this.btnrempdf.Visible = false;
                     this.progressBar1.Visible = true;
@@ -982,24 +982,24 @@ namespace showmysoft
 
         }
 
-        private void btnendip_KeyDown(object sender, KeyEventArgs e)
+        private void txtEndIp_KeyDown(object sender, KeyEventArgs e)
         {
 
         }
 
-        private void btnendip_MouseClick(object sender, MouseEventArgs e)
+        private void txtEndIp_MouseClick(object sender, MouseEventArgs e)
         {
             IPAddress sIp = null;
-            btnstartip.Text = System.Text.RegularExpressions.Regex.Replace(btnstartip.Text, @"\s+", "");
+            txtStartIp.Text = System.Text.RegularExpressions.Regex.Replace(txtStartIp.Text, @"\s+", "");
             // The dots are removed so that a box holding only separators or spaces counts as
             // empty.
-            String str = btnendip.Text.Replace(".", "");
+            String str = txtEndIp.Text.Replace(".", "");
 
             if (String.IsNullOrEmpty(str.Trim()))
             {
-                if (!string.IsNullOrEmpty(btnstartip.Text))
+                if (!string.IsNullOrEmpty(txtStartIp.Text))
                 {
-                    IPAddress.TryParse(btnstartip.Text, out sIp);
+                    IPAddress.TryParse(txtStartIp.Text, out sIp);
 
                 }
                 if (sIp != null)
@@ -1007,34 +1007,34 @@ namespace showmysoft
                     byte[] sIpValue = sIp.GetAddressBytes();
                     // Copying the start address makes the range a single host until the last octet
                     // is edited.
-                    btnendip.Text = sIpValue[0] + "." + sIpValue[1] + "." + sIpValue[2] + "." + sIpValue[3];
+                    txtEndIp.Text = sIpValue[0] + "." + sIpValue[1] + "." + sIpValue[2] + "." + sIpValue[3];
                 }
             }
 
         }
 
-        private void btnendip_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtEndIp_KeyPress(object sender, KeyPressEventArgs e)
         {
 
         }
 
-        private void btnendip_KeyUp(object sender, KeyEventArgs e)
+        private void txtEndIp_KeyUp(object sender, KeyEventArgs e)
         {
             IPAddress sIp = null;
-            btnstartip.Text = System.Text.RegularExpressions.Regex.Replace(btnstartip.Text, @"\s+", "");
-            String str = btnendip.Text.Replace(".", "");
+            txtStartIp.Text = System.Text.RegularExpressions.Regex.Replace(txtStartIp.Text, @"\s+", "");
+            String str = txtEndIp.Text.Replace(".", "");
 
             if (String.IsNullOrEmpty(str.Trim()))
             {
-                if (!string.IsNullOrEmpty(btnstartip.Text))
+                if (!string.IsNullOrEmpty(txtStartIp.Text))
                 {
-                    IPAddress.TryParse(btnstartip.Text, out sIp);
+                    IPAddress.TryParse(txtStartIp.Text, out sIp);
 
                 }
                 if (sIp != null)
                 {
                     byte[] sIpValue = sIp.GetAddressBytes();
-                    btnendip.Text = sIpValue[0] + "." + sIpValue[1] + "." + sIpValue[2] + "." + sIpValue[3];
+                    txtEndIp.Text = sIpValue[0] + "." + sIpValue[1] + "." + sIpValue[2] + "." + sIpValue[3];
                 }
             }
         }
@@ -1165,7 +1165,7 @@ namespace showmysoft
 
         }
 
-        private void btnendip_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        private void txtEndIp_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
         {
 
         }

@@ -125,11 +125,11 @@ namespace showmysoft.Tests
             // The spaces that a paste brings along are removed from the boxes by the scan.
             Scan(" 127.0.0.2", "127.0.0.3 ", wmi: true);
 
-            var rows = Find<DataGridView>("btnremotegrid").Rows.Cast<DataGridViewRow>()
+            var rows = Find<DataGridView>("dvRemoteApplication").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells[0].Value + "," + r.Cells[1].Value + "," + r.Cells[2].Value);
             Assert.Equal(new[] { "Alpha,1.0,127.0.0.2", "Alpha,1.0,127.0.0.3" }, rows);
             Assert.Contains("127.0.0.3 Success", Message());
-            Assert.Equal("127.0.0.2", Find<MaskedTextBox>("btnstartip").Text);
+            Assert.Equal("127.0.0.2", Find<MaskedTextBox>("txtStartIp").Text);
         }
 
         [Fact]
@@ -140,7 +140,7 @@ namespace showmysoft.Tests
             // Another loopback address than the machine's own goes to the remote registry.
             Scan("127.0.0.2", "", wmi: false);
 
-            Assert.False(Find<DataGridView>("btnremotegrid").Visible);
+            Assert.False(Find<DataGridView>("dvRemoteApplication").Visible);
             Assert.Contains(Message().Split('\n'), line => line.StartsWith("127.0.0.2 ") && line.Contains("Visit Help Page"));
         }
 
@@ -165,8 +165,8 @@ namespace showmysoft.Tests
         {
             Show();
             ClickTab(1);
-            Find<MaskedTextBox>("btnstartip").Text = " 10.0.0.7";
-            var end = Find<MaskedTextBox>("btnendip");
+            Find<MaskedTextBox>("txtStartIp").Text = " 10.0.0.7";
+            var end = Find<MaskedTextBox>("txtEndIp");
 
             Raise(end, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 
@@ -225,8 +225,8 @@ namespace showmysoft.Tests
             Show();
             ClickTab(1);
             Find<RadioButton>(wmi ? "radioButton1" : "radioButton2").PerformClick();
-            Find<MaskedTextBox>("btnstartip").Text = start;
-            Find<MaskedTextBox>("btnendip").Text = end;
+            Find<MaskedTextBox>("txtStartIp").Text = start;
+            Find<MaskedTextBox>("txtEndIp").Text = end;
             if (wmi)
             {
                 Find<MaskedTextBox>("txtUserName").Text = "administrator";
