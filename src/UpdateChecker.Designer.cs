@@ -36,20 +36,20 @@ namespace showmysoft
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.tabControl1 = new System.Windows.Forms.TabControl();
-            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.tabLocal = new System.Windows.Forms.TabPage();
             this.progressBar2 = new System.Windows.Forms.ProgressBar();
             this.lblcount = new System.Windows.Forms.Label();
             this.btnCheck = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnExportPdf = new System.Windows.Forms.Button();
             this.btnExport = new System.Windows.Forms.Button();
             this.dvExtApplication = new System.Windows.Forms.DataGridView();
             this.AppNames = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ExtVersion = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabNetwork = new System.Windows.Forms.TabPage();
             this.richTextBox2 = new System.Windows.Forms.RichTextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.rbRegistry = new System.Windows.Forms.RadioButton();
+            this.rbWmi = new System.Windows.Forms.RadioButton();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -65,8 +65,8 @@ namespace showmysoft
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.IAddress = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.button2 = new System.Windows.Forms.Button();
-            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.btnSubmit = new System.Windows.Forms.Button();
+            this.tabHelp = new System.Windows.Forms.TabPage();
             this.richTextBox1 = new System.Windows.Forms.RichTextBox();
             this.lblmanufacturar = new System.Windows.Forms.Label();
             this.lblserial = new System.Windows.Forms.Label();
@@ -79,31 +79,31 @@ namespace showmysoft
             this.bxsysteminfo = new System.Windows.Forms.GroupBox();
             this.lblSystemType = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            System.Windows.Forms.TabPage tabPage3 = new System.Windows.Forms.TabPage();
-            tabPage3.SuspendLayout();
+            System.Windows.Forms.TabPage tabAbout = new System.Windows.Forms.TabPage();
+            tabAbout.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.tabControl1.SuspendLayout();
-            this.tabPage2.SuspendLayout();
+            this.tabLocal.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dvExtApplication)).BeginInit();
-            this.tabPage1.SuspendLayout();
+            this.tabNetwork.SuspendLayout();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dvRemoteApplication)).BeginInit();
-            this.tabPage4.SuspendLayout();
+            this.tabHelp.SuspendLayout();
             this.bxsysteminfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
-            // tabPage3
+            // tabAbout
             // 
-            tabPage3.Controls.Add(this.groupBox2);
-            tabPage3.Location = new System.Drawing.Point(4, 22);
-            tabPage3.Name = "tabPage3";
-            tabPage3.Padding = new System.Windows.Forms.Padding(3);
-            tabPage3.Size = new System.Drawing.Size(815, 428);
-            tabPage3.TabIndex = 2;
-            tabPage3.Text = "About";
-            tabPage3.UseVisualStyleBackColor = true;
-            tabPage3.Click += new System.EventHandler(this.tabPage3_Click);
+            tabAbout.Controls.Add(this.groupBox2);
+            tabAbout.Location = new System.Drawing.Point(4, 22);
+            tabAbout.Name = "tabAbout";
+            tabAbout.Padding = new System.Windows.Forms.Padding(3);
+            tabAbout.Size = new System.Drawing.Size(815, 428);
+            tabAbout.TabIndex = 2;
+            tabAbout.Text = "About";
+            tabAbout.UseVisualStyleBackColor = true;
+            tabAbout.Click += new System.EventHandler(this.tabAbout_Click);
             // 
             // groupBox2
             // 
@@ -219,10 +219,10 @@ namespace showmysoft
             // 
             // tabControl1
             // 
-            this.tabControl1.Controls.Add(this.tabPage2);
-            this.tabControl1.Controls.Add(this.tabPage1);
-            this.tabControl1.Controls.Add(this.tabPage4);
-            this.tabControl1.Controls.Add(tabPage3);
+            this.tabControl1.Controls.Add(this.tabLocal);
+            this.tabControl1.Controls.Add(this.tabNetwork);
+            this.tabControl1.Controls.Add(this.tabHelp);
+            this.tabControl1.Controls.Add(tabAbout);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tabControl1.Location = new System.Drawing.Point(0, 130);
             this.tabControl1.Name = "tabControl1";
@@ -231,22 +231,22 @@ namespace showmysoft
             this.tabControl1.TabIndex = 0;
             this.tabControl1.Click += new System.EventHandler(this.tabControl1_Click);
             // 
-            // tabPage2
+            // tabLocal
             // 
-            this.tabPage2.Controls.Add(this.progressBar2);
-            this.tabPage2.Controls.Add(this.lblcount);
-            this.tabPage2.Controls.Add(this.btnCheck);
-            this.tabPage2.Controls.Add(this.button1);
-            this.tabPage2.Controls.Add(this.btnExport);
-            this.tabPage2.Controls.Add(this.dvExtApplication);
-            this.tabPage2.Location = new System.Drawing.Point(4, 22);
-            this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage2.Size = new System.Drawing.Size(815, 428);
-            this.tabPage2.TabIndex = 1;
-            this.tabPage2.Text = "Local";
-            this.tabPage2.UseVisualStyleBackColor = true;
-            this.tabPage2.Click += new System.EventHandler(this.tabPage2_Click);
+            this.tabLocal.Controls.Add(this.progressBar2);
+            this.tabLocal.Controls.Add(this.lblcount);
+            this.tabLocal.Controls.Add(this.btnCheck);
+            this.tabLocal.Controls.Add(this.btnExportPdf);
+            this.tabLocal.Controls.Add(this.btnExport);
+            this.tabLocal.Controls.Add(this.dvExtApplication);
+            this.tabLocal.Location = new System.Drawing.Point(4, 22);
+            this.tabLocal.Name = "tabLocal";
+            this.tabLocal.Padding = new System.Windows.Forms.Padding(3);
+            this.tabLocal.Size = new System.Drawing.Size(815, 428);
+            this.tabLocal.TabIndex = 1;
+            this.tabLocal.Text = "Local";
+            this.tabLocal.UseVisualStyleBackColor = true;
+            this.tabLocal.Click += new System.EventHandler(this.tabLocal_Click);
             // 
             // progressBar2
             // 
@@ -277,16 +277,16 @@ namespace showmysoft
             this.btnCheck.UseVisualStyleBackColor = true;
             this.btnCheck.Click += new System.EventHandler(this.btnCheck_Click);
             // 
-            // button1
+            // btnExportPdf
             // 
-            this.button1.Location = new System.Drawing.Point(716, 73);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(90, 23);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "Export To PDF";
-            this.button1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnExportPdf.Location = new System.Drawing.Point(716, 73);
+            this.btnExportPdf.Name = "btnExportPdf";
+            this.btnExportPdf.Size = new System.Drawing.Size(90, 23);
+            this.btnExportPdf.TabIndex = 3;
+            this.btnExportPdf.Text = "Export To PDF";
+            this.btnExportPdf.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnExportPdf.UseVisualStyleBackColor = true;
+            this.btnExportPdf.Click += new System.EventHandler(this.btnExportPdf_Click);
             // 
             // btnExport
             // 
@@ -357,29 +357,29 @@ namespace showmysoft
             this.ExtVersion.ReadOnly = true;
             this.ExtVersion.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
-            // tabPage1
+            // tabNetwork
             // 
-            this.tabPage1.Controls.Add(this.richTextBox2);
-            this.tabPage1.Controls.Add(this.groupBox1);
-            this.tabPage1.Controls.Add(this.progressBar1);
-            this.tabPage1.Controls.Add(this.label4);
-            this.tabPage1.Controls.Add(this.label3);
-            this.tabPage1.Controls.Add(this.txtPassword);
-            this.tabPage1.Controls.Add(this.txtUserName);
-            this.tabPage1.Controls.Add(this.label2);
-            this.tabPage1.Controls.Add(this.label1);
-            this.tabPage1.Controls.Add(this.btnremcsv);
-            this.tabPage1.Controls.Add(this.btnrempdf);
-            this.tabPage1.Controls.Add(this.txtEndIp);
-            this.tabPage1.Controls.Add(this.txtStartIp);
-            this.tabPage1.Controls.Add(this.dvRemoteApplication);
-            this.tabPage1.Controls.Add(this.button2);
-            this.tabPage1.Location = new System.Drawing.Point(4, 22);
-            this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Size = new System.Drawing.Size(815, 428);
-            this.tabPage1.TabIndex = 4;
-            this.tabPage1.Text = "Network";
-            this.tabPage1.UseVisualStyleBackColor = true;
+            this.tabNetwork.Controls.Add(this.richTextBox2);
+            this.tabNetwork.Controls.Add(this.groupBox1);
+            this.tabNetwork.Controls.Add(this.progressBar1);
+            this.tabNetwork.Controls.Add(this.label4);
+            this.tabNetwork.Controls.Add(this.label3);
+            this.tabNetwork.Controls.Add(this.txtPassword);
+            this.tabNetwork.Controls.Add(this.txtUserName);
+            this.tabNetwork.Controls.Add(this.label2);
+            this.tabNetwork.Controls.Add(this.label1);
+            this.tabNetwork.Controls.Add(this.btnremcsv);
+            this.tabNetwork.Controls.Add(this.btnrempdf);
+            this.tabNetwork.Controls.Add(this.txtEndIp);
+            this.tabNetwork.Controls.Add(this.txtStartIp);
+            this.tabNetwork.Controls.Add(this.dvRemoteApplication);
+            this.tabNetwork.Controls.Add(this.btnSubmit);
+            this.tabNetwork.Location = new System.Drawing.Point(4, 22);
+            this.tabNetwork.Name = "tabNetwork";
+            this.tabNetwork.Size = new System.Drawing.Size(815, 428);
+            this.tabNetwork.TabIndex = 4;
+            this.tabNetwork.Text = "Network";
+            this.tabNetwork.UseVisualStyleBackColor = true;
             // 
             // richTextBox2
             // 
@@ -393,8 +393,8 @@ namespace showmysoft
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.radioButton2);
-            this.groupBox1.Controls.Add(this.radioButton1);
+            this.groupBox1.Controls.Add(this.rbRegistry);
+            this.groupBox1.Controls.Add(this.rbWmi);
             this.groupBox1.Location = new System.Drawing.Point(633, 23);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(144, 70);
@@ -402,29 +402,29 @@ namespace showmysoft
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Scan Options";
             // 
-            // radioButton2
+            // rbRegistry
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(16, 42);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(63, 17);
-            this.radioButton2.TabIndex = 1;
-            this.radioButton2.Text = "Registry";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.rbRegistry.AutoSize = true;
+            this.rbRegistry.Location = new System.Drawing.Point(16, 42);
+            this.rbRegistry.Name = "rbRegistry";
+            this.rbRegistry.Size = new System.Drawing.Size(63, 17);
+            this.rbRegistry.TabIndex = 1;
+            this.rbRegistry.Text = "Registry";
+            this.rbRegistry.UseVisualStyleBackColor = true;
+            this.rbRegistry.CheckedChanged += new System.EventHandler(this.rbRegistry_CheckedChanged);
             // 
-            // radioButton1
+            // rbWmi
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Checked = true;
-            this.radioButton1.Location = new System.Drawing.Point(16, 19);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(48, 17);
-            this.radioButton1.TabIndex = 0;
-            this.radioButton1.TabStop = true;
-            this.radioButton1.Text = "WMI";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.rbWmi.AutoSize = true;
+            this.rbWmi.Checked = true;
+            this.rbWmi.Location = new System.Drawing.Point(16, 19);
+            this.rbWmi.Name = "rbWmi";
+            this.rbWmi.Size = new System.Drawing.Size(48, 17);
+            this.rbWmi.TabIndex = 0;
+            this.rbWmi.TabStop = true;
+            this.rbWmi.Text = "WMI";
+            this.rbWmi.UseVisualStyleBackColor = true;
+            this.rbWmi.CheckedChanged += new System.EventHandler(this.rbWmi_CheckedChanged);
             // 
             // progressBar1
             // 
@@ -593,26 +593,26 @@ namespace showmysoft
             this.IAddress.Name = "IAddress";
             this.IAddress.ReadOnly = true;
             // 
-            // button2
+            // btnSubmit
             // 
-            this.button2.Location = new System.Drawing.Point(495, 23);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 4;
-            this.button2.Text = "submit";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnSubmit.Location = new System.Drawing.Point(495, 23);
+            this.btnSubmit.Name = "btnSubmit";
+            this.btnSubmit.Size = new System.Drawing.Size(75, 23);
+            this.btnSubmit.TabIndex = 4;
+            this.btnSubmit.Text = "submit";
+            this.btnSubmit.UseVisualStyleBackColor = true;
+            this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
             // 
-            // tabPage4
+            // tabHelp
             // 
-            this.tabPage4.Controls.Add(this.richTextBox1);
-            this.tabPage4.Location = new System.Drawing.Point(4, 22);
-            this.tabPage4.Name = "tabPage4";
-            this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage4.Size = new System.Drawing.Size(815, 428);
-            this.tabPage4.TabIndex = 3;
-            this.tabPage4.Text = "Help";
-            this.tabPage4.UseVisualStyleBackColor = true;
+            this.tabHelp.Controls.Add(this.richTextBox1);
+            this.tabHelp.Location = new System.Drawing.Point(4, 22);
+            this.tabHelp.Name = "tabHelp";
+            this.tabHelp.Padding = new System.Windows.Forms.Padding(3);
+            this.tabHelp.Size = new System.Drawing.Size(815, 428);
+            this.tabHelp.TabIndex = 3;
+            this.tabHelp.Text = "Help";
+            this.tabHelp.UseVisualStyleBackColor = true;
             // 
             // richTextBox1
             // 
@@ -738,19 +738,19 @@ namespace showmysoft
             this.Text = "Showmysoft ";
             this.TransparencyKey = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.Load += new System.EventHandler(this.UpdateChecker_Load);
-            tabPage3.ResumeLayout(false);
+            tabAbout.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.tabControl1.ResumeLayout(false);
-            this.tabPage2.ResumeLayout(false);
-            this.tabPage2.PerformLayout();
+            this.tabLocal.ResumeLayout(false);
+            this.tabLocal.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dvExtApplication)).EndInit();
-            this.tabPage1.ResumeLayout(false);
-            this.tabPage1.PerformLayout();
+            this.tabNetwork.ResumeLayout(false);
+            this.tabNetwork.PerformLayout();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dvRemoteApplication)).EndInit();
-            this.tabPage4.ResumeLayout(false);
+            this.tabHelp.ResumeLayout(false);
             this.bxsysteminfo.ResumeLayout(false);
             this.bxsysteminfo.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
@@ -761,19 +761,19 @@ namespace showmysoft
         #endregion
 
         private System.Windows.Forms.TabControl tabControl1;
-        private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.TabPage tabLocal;
+        private System.Windows.Forms.TabPage tabHelp;
         private System.Windows.Forms.DataGridView dvExtApplication;
         private System.Windows.Forms.Button btnExport;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnExportPdf;
         private System.Windows.Forms.Button btnCheck;
         private System.Windows.Forms.DataGridViewLinkColumn Updates;
         private new System.Windows.Forms.DataGridViewLinkColumn Update;
         private System.Windows.Forms.DataGridViewTextBoxColumn Version;
         private System.Windows.Forms.DataGridViewTextBoxColumn Application;
-        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabNetwork;
         private System.Windows.Forms.DataGridView dvRemoteApplication;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnSubmit;
         private System.Windows.Forms.MaskedTextBox txtStartIp;
         private System.Windows.Forms.MaskedTextBox txtEndIp;
         private System.Windows.Forms.Button btnremcsv;
@@ -804,8 +804,8 @@ namespace showmysoft
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.LinkLabel linkLabel1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.RadioButton radioButton2;
-        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton rbRegistry;
+        private System.Windows.Forms.RadioButton rbWmi;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewTextBoxColumn IAddress;

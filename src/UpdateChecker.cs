@@ -29,7 +29,7 @@ namespace showmysoft
         private delegate void SetDGVValueDelegate(List<Product> AllProducts, int endCount, int count);       
         private string errorMessage =string.Empty;
         /// <summary>
-        /// These counters are static, so every instance of the form shares them. button2_Click sets
+        /// These counters are static, so every instance of the form shares them. btnSubmit_Click sets
         /// them back to zero.
         /// </summary>
         static int startCount;
@@ -48,7 +48,7 @@ namespace showmysoft
             InitializeComponent();
             dvExtApplication.Visible = false;
             btnExport.Visible = false;
-            button1.Visible = false;
+            btnExportPdf.Visible = false;
             dvRemoteApplication.Visible = false;
             btnrempdf.Visible = false;
             btnremcsv.Visible = false;
@@ -65,10 +65,9 @@ namespace showmysoft
         
         private void tabControl1_Click(object sender, EventArgs e)
         {
-            // SelectedIndex follows the order in which the designer adds the pages, not their
-            // names. 0 is Local (tabPage2), 1 is Network (tabPage1), 2 is Help, and 3 is About
-            // (tabPage3). The handler is attached to tabControl1.Click, so it runs on clicks on
-            // the tab headers.
+            // SelectedIndex follows the order in which the designer adds the pages: 0 is Local,
+            // 1 is Network, 2 is Help, and 3 is About. The handler runs on clicks on the tab
+            // headers.
             switch(tabControl1.SelectedIndex)
             {
                 
@@ -268,7 +267,7 @@ namespace showmysoft
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnExportPdf_Click(object sender, EventArgs e)
         {
            
                 List<Product> getallversion = CheckExistingAvailble();
@@ -395,7 +394,7 @@ namespace showmysoft
             progressBar2.Visible = false;
             dvExtApplication.Visible = true;
             btnExport.Visible = true;
-            button1.Visible = true;
+            btnExportPdf.Visible = true;
             btnCheck.Visible = false;
             lblcount.Visible = true;
             // The count equals the number of products because AllowUserToAddRows is off, so there
@@ -420,7 +419,7 @@ namespace showmysoft
             lblurl.Links.Add(l);
         }
 
-        private void tabPage3_Click(object sender, EventArgs e)
+        private void tabAbout_Click(object sender, EventArgs e)
         {
 
         }
@@ -459,7 +458,7 @@ namespace showmysoft
 
         #region Remote Connection
         /// <summary>
-        /// This runs on a task started by button2_Click, so it reads and writes the form's controls
+        /// This runs on a task started by btnSubmit_Click, so it reads and writes the form's controls
         /// through Invoke. The grid is updated through SetDGVValue, which moves onto the UI thread.
         /// </summary>
         private void GetDetails()
@@ -657,7 +656,7 @@ namespace showmysoft
                 }
 
                 // When the scan found nothing, the grid and export buttons stay hidden, which
-                // button2_Click set before starting.
+                // btnSubmit_Click set before starting.
                 if (ProductForUpdate.Count > 0)
                 {
                     this.dvRemoteApplication.DataSource = AllProducts;
@@ -703,12 +702,12 @@ namespace showmysoft
 
        
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnSubmit_Click(object sender, EventArgs e)
         {
             try
             {
                 // In Registry mode this check passes on the placeholder texts that
-                // radioButton2_CheckedChanged puts into the hidden fields. The registry scan
+                // rbRegistry_CheckedChanged puts into the hidden fields. The registry scan
                 // itself connects as the running user, so those texts are never sent anywhere.
                 if (!string.IsNullOrEmpty(txtUserName.Text) && !string.IsNullOrEmpty(txtPassword.Text))
                 {
@@ -872,7 +871,7 @@ namespace showmysoft
                     }
                     else
                     {
-                        if ((bool)this.Invoke((Func<bool>)(() => radioButton1.Checked)) == true)
+                        if ((bool)this.Invoke((Func<bool>)(() => rbWmi.Checked)) == true)
                         {
                             ManagementScope oScope = CreateNewManagementScope(iptoCheck);
 
@@ -1101,7 +1100,7 @@ namespace showmysoft
         }
         #endregion
 
-        private void tabPage2_Click(object sender, EventArgs e)
+        private void tabLocal_Click(object sender, EventArgs e)
         {
 
         }
@@ -1192,7 +1191,7 @@ namespace showmysoft
             if (e.KeyCode == Keys.Enter)
             {
                 // Enter in the password box starts the scan the same way as the submit button.
-                button2_Click(sender, e);
+                btnSubmit_Click(sender, e);
             }
         }
 
@@ -1200,19 +1199,19 @@ namespace showmysoft
         /// CheckedChanged also fires on the radio button being cleared, so both handlers run on
         /// each switch between WMI and Registry.
         /// </summary>
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void rbRegistry_CheckedChanged(object sender, EventArgs e)
         {
             txtPassword.Visible = false;
             txtUserName.Visible = false;
             label3.Visible = false;
             label4.Visible = false;
-            // These texts only keep the username and password check in button2_Click from
+            // These texts only keep the username and password check in btnSubmit_Click from
             // rejecting the Registry mode.
             txtUserName.Text = "localhost\\administrator";
             txtPassword.Text = "password";
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rbWmi_CheckedChanged(object sender, EventArgs e)
         {
             txtUserName.Visible = true;
             txtPassword.Visible = true;

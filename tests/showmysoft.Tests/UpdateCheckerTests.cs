@@ -89,7 +89,7 @@ namespace showmysoft.Tests
             Show();
             Click("btnCheck");
 
-            Click("button1");
+            Click("btnExportPdf");
 
             string page = PdfPage("Showmysoft.pdf");
             foreach (string label in new[] { "lblmanufacturar", "lblserial", "lblserialnumber", "lblprocessor", "lblSystemType" })
@@ -224,7 +224,7 @@ namespace showmysoft.Tests
         {
             Show();
             ClickTab(1);
-            Find<RadioButton>(wmi ? "radioButton1" : "radioButton2").PerformClick();
+            Find<RadioButton>(wmi ? "rbWmi" : "rbRegistry").PerformClick();
             Find<MaskedTextBox>("txtStartIp").Text = start;
             Find<MaskedTextBox>("txtEndIp").Text = end;
             if (wmi)
@@ -232,7 +232,7 @@ namespace showmysoft.Tests
                 Find<MaskedTextBox>("txtUserName").Text = "administrator";
                 Find<MaskedTextBox>("txtPassword").Text = "secret";
             }
-            Click("button2");
+            Click("btnSubmit");
             var clock = Stopwatch.StartNew();
             while (Find<ProgressBar>("progressBar1").Visible && clock.Elapsed < TimeSpan.FromSeconds(30))
             {
