@@ -38,10 +38,10 @@ namespace showmysoft
         /// <summary>
         /// This holds the address being scanned and is used in error texts.
         /// </summary>
-        String ss = "";
+        String currentAddress = "";
 
 
-        delegate void SetVisibility(Exception ex);
+        delegate void ShowHostErrorDelegate(Exception ex);
 
         public UpdateChecker()
         {
@@ -93,64 +93,64 @@ namespace showmysoft
 
         private List<Product> CheckExistingAvailble()
         {
-            Dictionary<string, string> d1 = new Dictionary<string, string>();
-            string registry_key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products";
+            Dictionary<string, string> versions = new Dictionary<string, string>();
+            string installerPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products";
             // This key is opened without the null test used for the two Uninstall keys below, so
             // the method assumes it exists.
-            string[] keyNames1 = Registry.LocalMachine.OpenSubKey(registry_key).GetSubKeyNames();
-            foreach (string test in keyNames1)
+            string[] keyNames1 = Registry.LocalMachine.OpenSubKey(installerPath).GetSubKeyNames();
+            foreach (string subKey in keyNames1)
             {
-                object o = Registry.LocalMachine.OpenSubKey(registry_key + "\\" + test + "\\InstallProperties").GetValue("DisplayName");
-                object v = Registry.LocalMachine.OpenSubKey(registry_key + "\\" + test + "\\InstallProperties\\").GetValue("DisplayVersion");
-                if(o !=null)
+                object displayName = Registry.LocalMachine.OpenSubKey(installerPath + "\\" + subKey + "\\InstallProperties").GetValue("DisplayName");
+                object displayVersion = Registry.LocalMachine.OpenSubKey(installerPath + "\\" + subKey + "\\InstallProperties\\").GetValue("DisplayVersion");
+                if(displayName !=null)
                 {
                     // First source wins for duplicate display names. Entries under the Installer
                     // UserData key take precedence over Wow6432Node, and Wow6432Node takes
                     // precedence over the native Uninstall key, and the version kept is the one
                     // from that first source.
-                    if (!d1.ContainsKey(o.ToString()))
+                    if (!versions.ContainsKey(displayName.ToString()))
                     {
                         // Convert.ToString maps a missing DisplayVersion to an empty string. That
                         // is why the PDF exports can call ToString on pro_version.
-                        d1.Add(o.ToString(), Convert.ToString(v));
+                        versions.Add(displayName.ToString(), Convert.ToString(displayVersion));
                     }
                     
                 }
             }
-            string registry_key1 = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
+            string wowPath = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
             // Wow6432Node exists only on 64-bit Windows. The null test lets this step be skipped
             // on 32-bit systems.
-            if (Registry.LocalMachine.OpenSubKey(registry_key1) != null)
+            if (Registry.LocalMachine.OpenSubKey(wowPath) != null)
             {
-                string[] keyNames2 = Registry.LocalMachine.OpenSubKey(registry_key1).GetSubKeyNames();
-                foreach (string test in keyNames2)
+                string[] keyNames2 = Registry.LocalMachine.OpenSubKey(wowPath).GetSubKeyNames();
+                foreach (string subKey in keyNames2)
                 {
-                    object o = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayName");
-                    object v = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayVersion");
-                    if (o != null)
+                    object displayName = Registry.LocalMachine.OpenSubKey(wowPath + "\\" + subKey).GetValue("DisplayName");
+                    object displayVersion = Registry.LocalMachine.OpenSubKey(wowPath + "\\" + subKey).GetValue("DisplayVersion");
+                    if (displayName != null)
                     {
-                        if (!d1.ContainsKey(o.ToString()))
+                        if (!versions.ContainsKey(displayName.ToString()))
                         {
-                            d1.Add(o.ToString(), Convert.ToString(v));
+                            versions.Add(displayName.ToString(), Convert.ToString(displayVersion));
                         }
                     }
                 }
             }
 
-            string registry_key2 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
-            if (Registry.LocalMachine.OpenSubKey(registry_key2) != null)
+            string uninstallPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+            if (Registry.LocalMachine.OpenSubKey(uninstallPath) != null)
             {
-                string[] keyNames = Registry.LocalMachine.OpenSubKey(registry_key2).GetSubKeyNames();
+                string[] keyNames = Registry.LocalMachine.OpenSubKey(uninstallPath).GetSubKeyNames();
                 foreach (string subKey in keyNames)
                 {
-                    object displayName = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayName");
-                    object displayVersion = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayVersion");
+                    object displayName = Registry.LocalMachine.OpenSubKey(uninstallPath + "\\" + subKey).GetValue("DisplayName");
+                    object displayVersion = Registry.LocalMachine.OpenSubKey(uninstallPath + "\\" + subKey).GetValue("DisplayVersion");
                     
                     if (displayName != null)
                     {
-                        if (!d1.ContainsKey(displayName.ToString()))
+                        if (!versions.ContainsKey(displayName.ToString()))
                         {
-                            d1.Add(displayName.ToString(), Convert.ToString(displayVersion));
+                            versions.Add(displayName.ToString(), Convert.ToString(displayVersion));
                         }
                     }
                 }
@@ -160,7 +160,7 @@ namespace showmysoft
             int ID = 1;
             // IDs start at 1 and are regenerated on each call, so they number rows within one list
             // only.
-            foreach(KeyValuePair<string,string> vpair in d1)
+            foreach(KeyValuePair<string,string> vpair in versions)
             {
                     ProductList.Add(new Product { ID = ID, pro_name = vpair.Key, pro_version = vpair.Value });
                     ID++;
@@ -184,7 +184,7 @@ namespace showmysoft
             
                 // Every export rereads the registry instead of using the grid, so the file shows
                 // the state at the moment of the click.
-                List<Product> getallversion = CheckExistingAvailble();
+                List<Product> products = CheckExistingAvailble();
 
                 List<String> export = new List<string>();
                 string[] tmpaString = new string[3];
@@ -193,7 +193,7 @@ namespace showmysoft
                 tmpaString[2] = "Version";
                 string tmpstring = string.Join(",", tmpaString);
                 export.Add(tmpstring);
-                foreach (Product p in getallversion)
+                foreach (Product p in products)
                 {
                     var str = p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version);
                     export.Add(str);
@@ -208,7 +208,7 @@ namespace showmysoft
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            List<Product> getallversion = CheckExistingAvailble();
+            List<Product> products = CheckExistingAvailble();
 
             List<String> export = new List<string>();
             string[] tmpaString = new string[3];
@@ -217,7 +217,7 @@ namespace showmysoft
             tmpaString[2] = "Version";
             string tmpstring = string.Join(",", tmpaString);
             export.Add(tmpstring);
-            foreach (Product p in getallversion)
+            foreach (Product p in products)
             {
                 var str = p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version);
                 export.Add(str);
@@ -231,7 +231,7 @@ namespace showmysoft
         private void btnPdf_Click(object sender, EventArgs e)
         {
            
-                List<Product> getallversion = CheckExistingAvailble();
+                List<Product> products = CheckExistingAvailble();
                 Document doc = new Document(PageSize.A4, 15, 15, 30, 30);
                 string dir = Directory.GetCurrentDirectory();
                 // FileMode.Create truncates an existing Available.pdf, which btnrempdf_Click also
@@ -249,7 +249,7 @@ namespace showmysoft
                 // always be added together.
                 table.AddCell(new Phrase("Name", f));
                 table.AddCell(new Phrase("Version", f));
-                foreach (Product p in getallversion)
+                foreach (Product p in products)
                 {
                     table.AddCell(new Phrase(p.pro_name.ToString(), f_times));
                     table.AddCell(new Phrase(p.pro_version.ToString(), f_times));
@@ -270,7 +270,7 @@ namespace showmysoft
         private void btnExportPdf_Click(object sender, EventArgs e)
         {
            
-                List<Product> getallversion = CheckExistingAvailble();
+                List<Product> products = CheckExistingAvailble();
                 Document doc = new Document(PageSize.A4, 20, 20, 30, 30);
                 string dir = Directory.GetCurrentDirectory();
                 PdfWriter.GetInstance(doc, new FileStream(dir + @"\Showmysoft.pdf", FileMode.Create));
@@ -299,7 +299,7 @@ namespace showmysoft
                 table.AddCell(new Phrase("Name", t));
                 table.AddCell(new Phrase("Version", t));
 
-                foreach (Product p in getallversion)
+                foreach (Product p in products)
                 {
                     table.AddCell(new Phrase(p.pro_name.ToString(), f_times));
                     table.AddCell(new Phrase(p.pro_version.ToString(), f_times));
@@ -319,12 +319,12 @@ namespace showmysoft
             progressBar2.Visible = true;
             // WMI queries run on the UI thread, so the form does not respond until all three
             // return.
-            Progress1(1,0,2);
-            ManagementObjectSearcher ob = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem");
+            ShowProgress(1,0,2);
+            ManagementObjectSearcher systemSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem");
             try   //Display manufacturer, model, serialnumber, processor details in the form
             {
                 // If several instances come back, the last one's values stay in the labels.
-                foreach (ManagementObject FoundComputer in ob.Get())
+                foreach (ManagementObject FoundComputer in systemSearcher.Get())
                 {
                     if (FoundComputer["model"] != null)
                     {
@@ -348,10 +348,10 @@ namespace showmysoft
                 lblserial.Text = "None";
             }
 
-            ManagementObjectSearcher ob3 = new ManagementObjectSearcher("SELECT * FROM Win32_Bios");
+            ManagementObjectSearcher biosSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_Bios");
             try
             {
-                foreach (ManagementObject FoundComputer in ob3.Get())
+                foreach (ManagementObject FoundComputer in biosSearcher.Get())
                 {
                     if (FoundComputer["serialnumber"] != null)
                     {
@@ -367,11 +367,11 @@ namespace showmysoft
 
             }
 
-            ManagementObjectSearcher ob2 = new ManagementObjectSearcher("SELECT * FROM Win32_processor");
+            ManagementObjectSearcher processorSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_processor");
             try
             {
-                Progress1(1, 0, 2);
-                foreach (ManagementObject FoundComputer in ob2.Get())
+                ShowProgress(1, 0, 2);
+                foreach (ManagementObject FoundComputer in processorSearcher.Get())
                 {
                     if (FoundComputer["name"] != null)
                     {
@@ -526,9 +526,9 @@ namespace showmysoft
 
                                     for (int x = iniLocation; x <= loopLocation; x++)
                                     {
-                                         // ss is a field so that SetPBVValue can put the current
-                                         // address into its error text.
-                                         ss = sIparry[0]+".".ToString() + sIparry[1] + ".".ToString() + sIparry[2] + ".".ToString() + x;
+                                         // currentAddress is a field so that ShowHostError can put it into its
+                                         // error text.
+                                         currentAddress = sIparry[0]+".".ToString() + sIparry[1] + ".".ToString() + sIparry[2] + ".".ToString() + x;
                           
                                             startCount++;
             
@@ -538,10 +538,10 @@ namespace showmysoft
                                         {
                                             
                                             IPAddress ips = null;
-                                            IPAddress.TryParse(ss, out ips);
+                                            IPAddress.TryParse(currentAddress, out ips);
                                             if (ips != null && ips.AddressFamily.ToString() == "InterNetwork")
                                             {
-                                                List<Product> ss1 = GetProductAndVersion(ss);
+                                                List<Product> ss1 = GetProductAndVersion(currentAddress);
                                                 AllProducts.AddRange(ss1);
                                             }
                                            
@@ -552,7 +552,7 @@ namespace showmysoft
                                         catch (Exception ee)
                                         {
                                             errorMessage += Environment.NewLine;
-                                            errorMessage = errorMessage + ss + "   " + ee.Message+ "   Visit Help Page";
+                                            errorMessage = errorMessage + currentAddress + "   " + ee.Message+ "   Visit Help Page";
                                             if (endCount == count)
                                             {
                                                 this.Invoke((MethodInvoker)(() => new frmMessage(errorMessage).Show()));
@@ -642,15 +642,15 @@ namespace showmysoft
                     // The lookup matches on Form.Name, so a message form already open is updated
                     // instead of a second one being shown. The new instance above is shown only
                     // when none is open.
-                    frmMessage frmMess2 = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
-                    if (frmMess2 == null)
+                    frmMessage openMessage = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
+                    if (openMessage == null)
                     {
                         frmMessage.Show();
                     }
                     else
                     {
-                        frmMess2.UpdateErrorMsg(errorMessage);
-                        frmMess2.Refresh();
+                        openMessage.UpdateErrorMsg(errorMessage);
+                        openMessage.Refresh();
                     }
                     
                 }
@@ -669,32 +669,32 @@ namespace showmysoft
             }
            
         }
-        private void SetPBVValue(Exception ex)
+        private void ShowHostError(Exception ex)
         {
            
             // This is called from the worker's catch in GetProductAndVersion. The message text is
             // built on the UI thread after the Invoke.
             if (this.progressBar1.InvokeRequired)
             {
-                SetVisibility progressBar1SetVisibility = SetPBVValue;
-                progressBar1.Invoke(progressBar1SetVisibility, ex);
+                ShowHostErrorDelegate showHostError = ShowHostError;
+                progressBar1.Invoke(showHostError, ex);
 
             }
             else
             {
-                errorMessage = errorMessage + ss + " " + ex.Message + "   Visit Help Page";
+                errorMessage = errorMessage + currentAddress + " " + ex.Message + "   Visit Help Page";
 
                 errorMessage += Environment.NewLine;
                 frmMessage frmMessage = new frmMessage(errorMessage);
-                frmMessage frmMess2 = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
-                if (frmMess2 == null)
+                frmMessage openMessage = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
+                if (openMessage == null)
                 {
                     frmMessage.Show();
                 }
                 else
                 {
-                    frmMess2.UpdateErrorMsg(errorMessage);
-                    frmMess2.Refresh();
+                    openMessage.UpdateErrorMsg(errorMessage);
+                    openMessage.Refresh();
                 }
             }
              
@@ -740,12 +740,12 @@ namespace showmysoft
             {
                 this.progressBar1.Visible = false;
                 errorMessage += Environment.NewLine;
-                errorMessage = errorMessage + ss + ex.Message + "   Visit Help Page";
+                errorMessage = errorMessage + currentAddress + ex.Message + "   Visit Help Page";
                 frmMessage frmMessage = new frmMessage(errorMessage);
                 frmMessage.Show();
             }
         }
-        private void Progress1(int val, int minimum, int maximum)
+        private void ShowProgress(int val, int minimum, int maximum)
         {
             this.progressBar2.Refresh();
             // Value is set before Minimum and Maximum, so it must fit the bar's current range
@@ -756,33 +756,33 @@ namespace showmysoft
 
             /*Print the progress bar percentage*/
 
-            int val2 = (int)(((double)(progressBar2.Value - progressBar2.Minimum) / (double)(progressBar2.Maximum - progressBar2.Minimum)) * 100);
+            int percent = (int)(((double)(progressBar2.Value - progressBar2.Minimum) / (double)(progressBar2.Maximum - progressBar2.Minimum)) * 100);
             // The percentage is (1 - 0) / (2 - 0) * 100 = 50 for the calls in btnCheck_Click. Text
             // drawn through CreateGraphics is not part of the control's own painting, so the next
             // repaint erases it.
             using (Graphics gr = progressBar2.CreateGraphics())
             {
-                gr.DrawString(val2.ToString() + "%",
+                gr.DrawString(percent.ToString() + "%",
                     SystemFonts.DefaultFont,
                     Brushes.Black,
-                    new PointF(progressBar2.Width / 2 - (gr.MeasureString(val2.ToString() + "%",
+                    new PointF(progressBar2.Width / 2 - (gr.MeasureString(percent.ToString() + "%",
                         SystemFonts.DefaultFont).Width / 2.0F),
-                    progressBar2.Height / 2 - (gr.MeasureString(val2.ToString() + "%",
+                    progressBar2.Height / 2 - (gr.MeasureString(percent.ToString() + "%",
                         SystemFonts.DefaultFont).Height / 2.0F)));
             }
         }
         private List<Product> GetProductAndVersion(string iptoCheck)
         {
             List<Product> AllProducts = new List<Product>();
-            ss = iptoCheck;
+            currentAddress = iptoCheck;
             try
             {
-                Ping term = new Ping();
+                Ping ping = new Ping();
                 // Each host gets one ping with a 2000 ms timeout before any WMI or registry work.
                 // A host that does not answer contributes no products, so a range of n silent
                 // hosts costs about 2 s each.
-                PingReply results = term.Send(iptoCheck, 2000);
-                term.Dispose();
+                PingReply results = ping.Send(iptoCheck, 2000);
+                ping.Dispose();
                 if (results.Status == IPStatus.Success)
                 {
                     string localAddress = "";
@@ -817,36 +817,36 @@ namespace showmysoft
                         // The local path reads the native Uninstall key before Wow6432Node and
                         // skips the Installer UserData key. Duplicate names can therefore resolve
                         // to a different version here than in CheckExistingAvailble.
-                        Dictionary<string, string> d1 = new Dictionary<string, string>();
-                        string registry_key2 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
-                        string[] keyNames = Registry.LocalMachine.OpenSubKey(registry_key2).GetSubKeyNames();
+                        Dictionary<string, string> versions = new Dictionary<string, string>();
+                        string uninstallPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+                        string[] keyNames = Registry.LocalMachine.OpenSubKey(uninstallPath).GetSubKeyNames();
                         foreach (string subKey in keyNames)
                         {
-                            object displayName = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayName");
-                            object displayVersion = Registry.LocalMachine.OpenSubKey(registry_key2 + "\\" + subKey).GetValue("DisplayVersion");
+                            object displayName = Registry.LocalMachine.OpenSubKey(uninstallPath + "\\" + subKey).GetValue("DisplayName");
+                            object displayVersion = Registry.LocalMachine.OpenSubKey(uninstallPath + "\\" + subKey).GetValue("DisplayVersion");
 
                             if (displayName != null)
                             {
-                                if (!d1.ContainsKey(displayName.ToString()))
+                                if (!versions.ContainsKey(displayName.ToString()))
                                 {
-                                    d1.Add(displayName.ToString(), Convert.ToString(displayVersion));
+                                    versions.Add(displayName.ToString(), Convert.ToString(displayVersion));
                                 }
                             }
                         }
 
-                        string registry_key1 = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
-                        if (Registry.LocalMachine.OpenSubKey(registry_key1) != null)
+                        string wowPath = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
+                        if (Registry.LocalMachine.OpenSubKey(wowPath) != null)
                         {
-                            string[] keyNames2 = Registry.LocalMachine.OpenSubKey(registry_key1).GetSubKeyNames();
-                            foreach (string test in keyNames2)
+                            string[] keyNames2 = Registry.LocalMachine.OpenSubKey(wowPath).GetSubKeyNames();
+                            foreach (string subKey in keyNames2)
                             {
-                                object o = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayName");
-                                object v = Registry.LocalMachine.OpenSubKey(registry_key1 + "\\" + test).GetValue("DisplayVersion");
-                                if (o != null)
+                                object displayName = Registry.LocalMachine.OpenSubKey(wowPath + "\\" + subKey).GetValue("DisplayName");
+                                object displayVersion = Registry.LocalMachine.OpenSubKey(wowPath + "\\" + subKey).GetValue("DisplayVersion");
+                                if (displayName != null)
                                 {
-                                    if (!d1.ContainsKey(o.ToString()))
+                                    if (!versions.ContainsKey(displayName.ToString()))
                                     {
-                                        d1.Add(o.ToString(), Convert.ToString(v));
+                                        versions.Add(displayName.ToString(), Convert.ToString(displayVersion));
                                     }
                                 }
                             }
@@ -855,7 +855,7 @@ namespace showmysoft
 
                         List<Product> ProductList = new List<Product>();
                         int ID = 1;
-                        foreach (KeyValuePair<string, string> vpair in d1)
+                        foreach (KeyValuePair<string, string> vpair in versions)
                         {
                             ProductList.Add(new Product { ID = ID, pro_name = vpair.Key, pro_version = vpair.Value, IpAddress = iptoCheck });
                             ID++;
@@ -899,18 +899,18 @@ namespace showmysoft
                         }
                         else
                         {
-                            string registry_key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
-                            RegistryKey localKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, iptoCheck);
+                            string uninstallPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+                            RegistryKey remoteKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, iptoCheck);
                             // The remote registry path reads only the native Uninstall key and
                             // does not merge duplicate names, so a product listed twice appears
                             // twice. OpenRemoteBaseKey needs the Remote Registry service running
                             // on the target.
-                            string[] keyNames = localKey.OpenSubKey(registry_key).GetSubKeyNames();
+                            string[] keyNames = remoteKey.OpenSubKey(uninstallPath).GetSubKeyNames();
                             int ID = 0;
                             foreach (string subKey in keyNames)
                             {
-                                object displayName = localKey.OpenSubKey(registry_key + "\\" + subKey).GetValue("DisplayName");
-                                object displayVersion = localKey.OpenSubKey(registry_key + "\\" + subKey).GetValue("DisplayVersion");
+                                object displayName = remoteKey.OpenSubKey(uninstallPath + "\\" + subKey).GetValue("DisplayName");
+                                object displayVersion = remoteKey.OpenSubKey(uninstallPath + "\\" + subKey).GetValue("DisplayVersion");
 
                                 if (displayName != null)
                                 {
@@ -950,10 +950,10 @@ namespace showmysoft
             }
             catch (Exception ex)
             {
-                // Any failure for this host is reported through SetPBVValue: ping, DNS, WMI access
+                // Any failure for this host is reported through ShowHostError: ping, DNS, WMI access
                 // or registry. Products already collected are still returned below, so a WMI
                 // failure partway through can give a partial list.
-                SetPBVValue(ex);
+                ShowHostError(ex);
             }
 
             return AllProducts;
