@@ -187,16 +187,10 @@ namespace showmysoft
                 List<Product> products = CheckExistingAvailble();
 
                 List<String> export = new List<string>();
-                string[] tmpaString = new string[3];
-                tmpaString[0] ="ID";
-                tmpaString [1]= "Name";
-                tmpaString[2] = "Version";
-                string tmpstring = string.Join(",", tmpaString);
-                export.Add(tmpstring);
+                export.Add("ID,Name,Version");
                 foreach (Product p in products)
                 {
-                    var str = p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version);
-                    export.Add(str);
+                    export.Add(p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version));
                 }
 
                 string dir = Directory.GetCurrentDirectory();
@@ -211,16 +205,10 @@ namespace showmysoft
             List<Product> products = CheckExistingAvailble();
 
             List<String> export = new List<string>();
-            string[] tmpaString = new string[3];
-            tmpaString[0] = "ID";
-            tmpaString[1] = "Name";
-            tmpaString[2] = "Version";
-            string tmpstring = string.Join(",", tmpaString);
-            export.Add(tmpstring);
+            export.Add("ID,Name,Version");
             foreach (Product p in products)
             {
-                var str = p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version);
-                export.Add(str);
+                export.Add(p.ID + "," + Csv(p.pro_name) + "," + Csv(p.pro_version));
             }
 
             string dir = Directory.GetCurrentDirectory();
@@ -428,7 +416,7 @@ namespace showmysoft
         {
             // LinkData holds the string added in UpdateChecker_Load, and Process.Start opens it
             // with the default handler.
-            Process.Start((string)(e.Link.LinkData as string));
+            Process.Start(e.Link.LinkData as string);
         }
 
         private void txtStartIp_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -500,8 +488,7 @@ namespace showmysoft
                         {
 
                             endCount = 1;
-                            List<Product> ss1 = GetProductAndVersion(sIp.ToString());
-                            AllProducts.AddRange(ss1);
+                            AllProducts.AddRange(GetProductAndVersion(sIp.ToString()));
 
                         }
                         else
@@ -520,15 +507,13 @@ namespace showmysoft
                                     int iniLocation = Convert.ToInt32(sIparry[3]);
                                     int loopLocation = Convert.ToInt32(eIpArry[3]);
 
-                                    int diff = loopLocation - iniLocation;
-
-                                    endCount = diff+1;
+                                    endCount = loopLocation - iniLocation + 1;
 
                                     for (int x = iniLocation; x <= loopLocation; x++)
                                     {
                                          // currentAddress is a field so that ShowHostError can put it into its
                                          // error text.
-                                         currentAddress = sIparry[0]+".".ToString() + sIparry[1] + ".".ToString() + sIparry[2] + ".".ToString() + x;
+                                         currentAddress = sIparry[0]+"." + sIparry[1] + "." + sIparry[2] + "." + x;
                           
                                             startCount++;
             
@@ -541,8 +526,7 @@ namespace showmysoft
                                             IPAddress.TryParse(currentAddress, out ips);
                                             if (ips != null && ips.AddressFamily.ToString() == "InterNetwork")
                                             {
-                                                List<Product> ss1 = GetProductAndVersion(currentAddress);
-                                                AllProducts.AddRange(ss1);
+                                                AllProducts.AddRange(GetProductAndVersion(currentAddress));
                                             }
                                            
                                         }
@@ -595,16 +579,14 @@ namespace showmysoft
                 {
                     if (sIp.AddressFamily.ToString() == "InterNetwork")
                     {
-                        List<Product> ss1 = GetProductAndVersion(sIp.ToString());
-                        AllProducts.AddRange(ss1);
+                        AllProducts.AddRange(GetProductAndVersion(sIp.ToString()));
                     }
                 }
                 else if (eIp != null)
                 {
                     if (eIp.AddressFamily.ToString() == "InterNetwork")
                     {
-                        List<Product> ss1 = GetProductAndVersion(eIp.ToString());
-                        AllProducts.AddRange(ss1);
+                        AllProducts.AddRange(GetProductAndVersion(eIp.ToString()));
                     }
                 }
                 else
@@ -638,14 +620,12 @@ namespace showmysoft
                 if (endCount >= count)
                 {
                     errorMessage += Environment.NewLine;
-                    frmMessage frmMessage = new frmMessage(errorMessage);
                     // The lookup matches on Form.Name, so a message form already open is updated
-                    // instead of a second one being shown. The new instance above is shown only
-                    // when none is open.
+                    // instead of a second one being shown.
                     frmMessage openMessage = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
                     if (openMessage == null)
                     {
-                        frmMessage.Show();
+                        new frmMessage(errorMessage).Show();
                     }
                     else
                     {
@@ -676,8 +656,7 @@ namespace showmysoft
             // built on the UI thread after the Invoke.
             if (this.progressBar1.InvokeRequired)
             {
-                ShowHostErrorDelegate showHostError = ShowHostError;
-                progressBar1.Invoke(showHostError, ex);
+                progressBar1.Invoke(new ShowHostErrorDelegate(ShowHostError), ex);
 
             }
             else
@@ -685,11 +664,10 @@ namespace showmysoft
                 errorMessage = errorMessage + currentAddress + " " + ex.Message + "   Visit Help Page";
 
                 errorMessage += Environment.NewLine;
-                frmMessage frmMessage = new frmMessage(errorMessage);
                 frmMessage openMessage = System.Windows.Forms.Application.OpenForms["frmMessage"] as frmMessage;
                 if (openMessage == null)
                 {
-                    frmMessage.Show();
+                    new frmMessage(errorMessage).Show();
                 }
                 else
                 {
@@ -741,8 +719,7 @@ namespace showmysoft
                 this.progressBar1.Visible = false;
                 errorMessage += Environment.NewLine;
                 errorMessage = errorMessage + currentAddress + ex.Message + "   Visit Help Page";
-                frmMessage frmMessage = new frmMessage(errorMessage);
-                frmMessage.Show();
+                new frmMessage(errorMessage).Show();
             }
         }
         private void ShowProgress(int val, int minimum, int maximum)
@@ -786,8 +763,7 @@ namespace showmysoft
                 if (results.Status == IPStatus.Success)
                 {
                     string localAddress = "";
-                    IPHostEntry host;
-                    host = Dns.GetHostEntry(Dns.GetHostName());
+                    IPHostEntry host = Dns.GetHostEntry(Dns.GetHostName());
                     if (errorMessage == "")
                     {
                         errorMessage = iptoCheck + " Success :Getting Ping Response";
@@ -871,7 +847,7 @@ namespace showmysoft
                     }
                     else
                     {
-                        if ((bool)this.Invoke((Func<bool>)(() => rbWmi.Checked)) == true)
+                        if ((bool)this.Invoke((Func<bool>)(() => rbWmi.Checked)))
                         {
                             ManagementScope oScope = CreateNewManagementScope(iptoCheck);
 
@@ -1072,16 +1048,10 @@ namespace showmysoft
         {
             List<String> export = new List<string>();
 
-                string[] tmpaString = new string[3];
-                tmpaString[0] = "Name";
-                tmpaString[1] = "Version";
-                tmpaString[2] = "IP Address";
-                string tmpstring = string.Join(",", tmpaString);
-                export.Add(tmpstring);
+                export.Add("Name,Version,IP Address");
                 foreach (Product product in ProductForUpdate)
                 {
-                    var str = Csv(product.pro_name) + "," + Csv(product.pro_version) + "," + product.IpAddress;
-                    export.Add(str);
+                    export.Add(Csv(product.pro_name) + "," + Csv(product.pro_version) + "," + product.IpAddress);
                 }
 
                 string dir = Directory.GetCurrentDirectory();
@@ -1117,7 +1087,7 @@ namespace showmysoft
 
         private void lblurl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Open((string)(e.Link.LinkData as string));
+            Open(e.Link.LinkData as string);
         }
 
         // Mono on Linux gives up on a document or a link in Process.Start without running the
