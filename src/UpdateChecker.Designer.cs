@@ -69,7 +69,7 @@ namespace showmysoft
             this.tabHelp = new System.Windows.Forms.TabPage();
             this.richTextBox1 = new System.Windows.Forms.RichTextBox();
             this.lblmanufacturar = new System.Windows.Forms.Label();
-            this.lblserial = new System.Windows.Forms.Label();
+            this.lblmodel = new System.Windows.Forms.Label();
             this.Updates = new System.Windows.Forms.DataGridViewLinkColumn();
             this.Update = new System.Windows.Forms.DataGridViewLinkColumn();
             this.Version = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -632,14 +632,14 @@ namespace showmysoft
             this.lblmanufacturar.TabIndex = 2;
             this.lblmanufacturar.Text = "Model";
             // 
-            // lblserial
+            // lblmodel
             // 
-            this.lblserial.AutoSize = true;
-            this.lblserial.Location = new System.Drawing.Point(2, 46);
-            this.lblserial.Name = "lblserial";
-            this.lblserial.Size = new System.Drawing.Size(76, 13);
-            this.lblserial.TabIndex = 6;
-            this.lblserial.Text = "Serial Number:";
+            this.lblmodel.AutoSize = true;
+            this.lblmodel.Location = new System.Drawing.Point(2, 46);
+            this.lblmodel.Name = "lblmodel";
+            this.lblmodel.Size = new System.Drawing.Size(76, 13);
+            this.lblmodel.TabIndex = 6;
+            this.lblmodel.Text = "Serial Number:";
             // 
             // Updates
             // 
@@ -693,7 +693,7 @@ namespace showmysoft
             // 
             this.bxsysteminfo.Controls.Add(this.lblSystemType);
             this.bxsysteminfo.Controls.Add(this.lblmanufacturar);
-            this.bxsysteminfo.Controls.Add(this.lblserial);
+            this.bxsysteminfo.Controls.Add(this.lblmodel);
             this.bxsysteminfo.Controls.Add(this.lblprocessor);
             this.bxsysteminfo.Controls.Add(this.lblserialnumber);
             this.bxsysteminfo.Location = new System.Drawing.Point(446, 7);
@@ -785,7 +785,7 @@ namespace showmysoft
         private System.Windows.Forms.MaskedTextBox txtPassword;
         private System.Windows.Forms.MaskedTextBox txtUserName;
         private System.Windows.Forms.ProgressBar progressBar1;
-        private System.Windows.Forms.Label lblserial;
+        private System.Windows.Forms.Label lblmodel;
         private System.Windows.Forms.Label lblmanufacturar;
         private System.Windows.Forms.Label lblcount;
         private System.Windows.Forms.Label lblserialnumber;

@@ -56,7 +56,7 @@ namespace showmysoft
             progressBar1.Visible = false;
             bxsysteminfo.Visible = false;
             lblmanufacturar.Visible = false;
-            lblserial.Visible = false;
+            lblmodel.Visible = false;
             lblserialnumber.Visible = false;
             lblSystemType.Visible = false;
             progressBar2.Visible = false;
@@ -271,7 +271,7 @@ namespace showmysoft
                 doc.Add(new Phrase(Environment.NewLine));
                 doc.Add(new Phrase(lblmanufacturar.Text, f));
                 doc.Add(new Phrase(Environment.NewLine));
-                doc.Add(new Phrase(lblserial.Text, f));
+                doc.Add(new Phrase(lblmodel.Text, f));
                 doc.Add(new Phrase(Environment.NewLine));
                 doc.Add(new Phrase(lblserialnumber.Text, f));
                 doc.Add(new Phrase(Environment.NewLine));
@@ -317,7 +317,7 @@ namespace showmysoft
                     if (FoundComputer["model"] != null)
                     {
                        
-                        lblserial.Text = "System Model:" + FoundComputer["model"].ToString();
+                        lblmodel.Text = "System Model:" + FoundComputer["model"].ToString();
                     }
                     if (FoundComputer["Manufacturer"] != null)
                     {
@@ -333,7 +333,7 @@ namespace showmysoft
             catch (Exception)
             {
                 lblmanufacturar.Text = "None";
-                lblserial.Text = "None";
+                lblmodel.Text = "None";
             }
 
             ManagementObjectSearcher biosSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_Bios");
@@ -377,7 +377,7 @@ namespace showmysoft
 
             bxsysteminfo.Visible = true;
             lblmanufacturar.Visible = true;
-            lblserial.Visible = true;
+            lblmodel.Visible = true;
             lblserialnumber.Visible = true;
             progressBar2.Visible = false;
             dvExtApplication.Visible = true;
@@ -391,7 +391,7 @@ namespace showmysoft
             lblcount.Text = "Number of programs found: " + this.dvExtApplication.Rows.Count.ToString();
 
 
-            this.lblserial.Visible = true;
+            this.lblmodel.Visible = true;
             this.lblmanufacturar.Visible = true;
             this.lblserialnumber.Visible = true;
             this.lblprocessor.Visible = true;

@@ -92,7 +92,7 @@ namespace showmysoft.Tests
             Click("btnExportPdf");
 
             string page = PdfPage("Showmysoft.pdf");
-            foreach (string label in new[] { "lblmanufacturar", "lblserial", "lblserialnumber", "lblprocessor", "lblSystemType" })
+            foreach (string label in new[] { "lblmanufacturar", "lblmodel", "lblserialnumber", "lblprocessor", "lblSystemType" })
             {
                 Assert.Contains(Shown(Find<Label>(label).Text), page);
             }
