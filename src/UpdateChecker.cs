@@ -72,7 +72,7 @@ namespace showmysoft
             {
                 
                 case 0:
-                    //byDefft we call the local get available method
+                    // By default we call the local get available method
                     this.dvExtApplication.AutoGenerateColumns = false;
                     // Rebinding rereads the registry on every click on the Local tab header.
                     this.dvExtApplication.DataSource = CheckExistingAvailble();
